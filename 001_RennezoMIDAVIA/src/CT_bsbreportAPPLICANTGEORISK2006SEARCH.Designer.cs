@@ -1,0 +1,25 @@
+namespace Rennezo.MIDAVIA {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5494")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:rennezo.co.uk/soap:bsbandcreditreport7")]
+    public class CT_bsbreportAPPLICANTGEORISK2006SEARCH {
+        
+        private string eWBField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string EWB {
+            get {
+                return this.eWBField;
+            }
+            set {
+                this.eWBField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace Rennezo.MIDAVIA {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5494")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:rennezo.co.uk/soap:bsbandcreditreport7")]
+    public class CT_bsbreportAPPLICANTOIAOIADECOWNNOTICES {
+        
+        private string tGBField;
+        
+        private string uGBField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string TGB {
+            get {
+                return this.tGBField;
+            }
+            set {
+                this.tGBField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string UGB {
+            get {
+                return this.uGBField;
+            }
+            set {
+                this.uGBField = value;
+            }
+        }
+    }
+}

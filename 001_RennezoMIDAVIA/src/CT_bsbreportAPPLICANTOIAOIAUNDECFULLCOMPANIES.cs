@@ -1,0 +1,33 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Rennezo.MIDAVIA
+{
+    [XmlType(AnonymousType = true, Namespace = "urn:rennezo.co.uk/soap:bsbandcreditreport7")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    [GeneratedCode("System.Xml", "2.0.50727.5494")]
+    public class CT_bsbreportAPPLICANTOIAOIAUNDECFULLCOMPANIES
+    {
+        private string hQField;
+        private string iQField;
+
+        [XmlAttribute]
+        public string HQ
+        {
+            get { return hQField; }
+            set { hQField = value; }
+        }
+
+        [XmlAttribute]
+        public string IQ
+        {
+            get { return iQField; }
+            set { iQField = value; }
+        }
+    }
+}
