@@ -17,7 +17,7 @@ using GalteTec.Client.SeltaVex.Alteria.Library.Common.Enumeration;
 
 namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
 {
-    internal class CommonLogic
+    internal partial class CommonLogic
     {
         private static string AppSettingConfigurationFolderPath = ConfigurationManager.AppSettings["ConfigurationFolderPath"];
 
@@ -27,7 +27,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
         {
             var apiRequest = new ApiRequest();
 
-            apiRequest.AccessIpAddress = HttpContext.Current.Request.UserHostAddress;
+            apiRequest.AccessIpAddress = HttpContext.Current?.Request.UserHostAddress;
 
             if (string.IsNullOrEmpty(TryGetElementValue(xDoc, "AccessUsername", null)))
             {
@@ -55,6 +55,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
                 throw ErrorHandler(ErrorType.MISSINGPARAMETER, "AccessServiceNumber");
             }
             apiRequest.AccessServiceNumber = TryGetElementValue(xDoc, "AccessServiceNumber", null);
+            Library.ApplicationManager.BusinessApiManager.AuthorisePartner(apiRequest);
 
 
             return apiRequest;
@@ -86,7 +87,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
         {
             var apiRequest = new RetailApiRequest();
 
-            apiRequest.IpAddress = HttpContext.Current.Request.UserHostAddress;
+            apiRequest.IpAddress = HttpContext.Current?.Request.UserHostAddress;
             if (string.IsNullOrEmpty(TryGetElementValue(xDoc, "ApiKey", null)))
             {
                 throw ErrorHandler(ErrorType.MISSINGPARAMETER, "ApiKey");

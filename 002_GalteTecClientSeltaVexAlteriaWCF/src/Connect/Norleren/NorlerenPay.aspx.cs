@@ -9,7 +9,7 @@ using System.Configuration;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using DradaRel.Api;
+using DradaRel.API;
 using GalteTec.Client.SeltaVex.Alteria.Library.BusinessLogic.Management;
 using GalteTec.Client.SeltaVex.Alteria.Library.BusinessLogic.Web;
 using GalteTec.Client.SeltaVex.Alteria.Library.Common.CustomException;

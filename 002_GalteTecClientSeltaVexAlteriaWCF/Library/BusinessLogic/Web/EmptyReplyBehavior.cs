@@ -1,0 +1,47 @@
+using System;
+using System.IO;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Configuration;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
+using System.Xml;
+
+namespace GalteTec.Client.SeltaVex.Alteria.Library.BusinessLogic.Web
+{
+    /// <summary>Mono compatibility (endpoint behavior "emptyReply" in web.config): Mono's WCF host fails writing a reply with no body
+    /// (void or null-returning operations such as the card callbacks) and the fault it then writes ends the process; such replies are sent without a body.</summary>
+    public partial class EmptyReplyBehavior : BehaviorExtensionElement, IEndpointBehavior, IDispatchMessageInspector
+    {
+        public override Type BehaviorType { get { return typeof(EmptyReplyBehavior); } }
+        protected override object CreateBehavior() { return new EmptyReplyBehavior(); }
+
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher) { endpointDispatcher.DispatchRuntime.MessageInspectors.Add(this); }
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime) { }
+        public void Validate(ServiceEndpoint endpoint) { }
+
+        public object AfterReceiveRequest(ref Message request, IClientChannel channel, InstanceContext instanceContext) { return null; }
+
+        public void BeforeSendReply(ref Message reply, object correlationState)
+        {
+            if (reply == null || reply.IsFault) return;
+            bool empty = reply.IsEmpty;
+            if (!empty)
+            {
+                MessageProperties properties = reply.Properties;
+                MessageBuffer buffer = reply.CreateBufferedCopy(int.MaxValue);
+                var body = new MemoryStream();
+                using (XmlDictionaryWriter writer = XmlDictionaryWriter.CreateTextWriter(body, System.Text.Encoding.UTF8, false)) buffer.CreateMessage().WriteBodyContents(writer);
+                empty = body.Length == 0;
+                reply = buffer.CreateMessage();
+                reply.Properties.CopyProperties(properties);
+            }
+            if (!empty) return;
+            object property;
+            var http = reply.Properties.TryGetValue(HttpResponseMessageProperty.Name, out property) ? (HttpResponseMessageProperty)property : new HttpResponseMessageProperty();
+            http.SuppressEntityBody = true;
+            reply.Properties[HttpResponseMessageProperty.Name] = http;
+        }
+    }
+}

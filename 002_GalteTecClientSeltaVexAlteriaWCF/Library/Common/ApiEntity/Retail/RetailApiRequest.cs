@@ -1,0 +1,20 @@
+using GalteTec.Client.SeltaVex.Alteria.Library.Common.ApiEntity.Retail;
+
+namespace GalteTec.Client.SeltaVex.Alteria.Library.Common.ApiEntity
+{
+    public partial class RetailApiRequest
+    {
+        public string IpAddress { get; set; }
+        public string ApiKey { get; set; }
+        public string RandomGuid { get; set; }
+        public string Hash { get; set; }
+        public string GenericFieldString { get; set; }
+        public ApiRetailUser User { get; set; }
+        public ApiRetailContact Contact { get; set; }
+        public ApiRetailTicket Ticket { get; set; }
+        public ApiRetailUserDocument Document { get; set; }
+        public ApiRetailProvider Provider { get; set; }
+        public ApiRetailTransaction ApiTransaction { get; set; }
+        public ApiRetailTransactionCalculate ApiTransactionCalculate { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace GalteTec.Client.SeltaVex.Alteria.Library.Common.Entity
+{
+    public partial class User
+    {
+        public DateTime DateOfBirth { get; set; }
+    }
+}

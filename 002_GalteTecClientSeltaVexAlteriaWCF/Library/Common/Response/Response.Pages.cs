@@ -1,0 +1,1 @@
+namespace GalteTec.Client.SeltaVex.Alteria.Library.Common.Response { }

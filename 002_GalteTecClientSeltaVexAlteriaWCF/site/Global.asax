@@ -1,0 +1,1 @@
+<%@ Application Language="C#" Inherits="GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Global" %>

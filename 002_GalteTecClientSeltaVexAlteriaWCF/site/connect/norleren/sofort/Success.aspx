@@ -1,0 +1,1 @@
+<%@ Page Language="C#" Inherits="GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.Norleren.Sofort.Success" %>

@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using System.Xml.Linq;
+using DradaRel.API.Quickteller;
+using DradaRel.API.Utilities;
+using Xunit;
+
+namespace Alteria.Tests
+{
+    /// <summary>WebForms pages and handlers (Stellar, Connect) against the site at SITE_URL; the transactions are seeded by 40_pages.sql.</summary>
+    public class PagesTests
+    {
+        static readonly string Site = (Environment.GetEnvironmentVariable("SITE_URL") ?? "http://127.0.0.1:8080").TrimEnd('/') + "/";
+
+        static HttpResponseMessage Send(string path, HttpContent body = null, bool follow = true)
+        {
+            var client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = follow });
+            return body == null ? client.GetAsync(Site + path).Result : client.PostAsync(Site + path, body).Result;
+        }
+
+        static string Text(string path, HttpContent body = null)
+        {
+            var response = Send(path, body);
+            string text = response.Content.ReadAsStringAsync().Result;
+            Assert.True(response.IsSuccessStatusCode, path + ": " + (int)response.StatusCode + " " + text);
+            return text;
+        }
+
+        static FormUrlEncodedContent Form(params string[] pairs)
+        {
+            var values = new List<KeyValuePair<string, string>>();
+            for (int i = 0; i < pairs.Length; i += 2) values.Add(new KeyValuePair<string, string>(pairs[i], pairs[i + 1]));
+            return new FormUrlEncodedContent(values);
+        }
+
+        /// <summary>Status of a seeded transaction, read back through BusinessApi.svc TransactionQuery.</summary>
+        static string Status(string key)
+        {
+            string body = "<Request><AccessUsername>demo</AccessUsername><AccessPassword>demo123</AccessPassword><AccessAffiliateNumber>AFF001</AccessAffiliateNumber>" +
+                "<AccessServiceNumber>SRV001</AccessServiceNumber><AccessHashData>HASH001</AccessHashData><PartnerTransactionNumber>PAGES-" + key + "</PartnerTransactionNumber><InternalTransactionNumber>PG" + key + "</InternalTransactionNumber></Request>";
+            var doc = XDocument.Parse(Text("BusinessApi.svc/TransactionQuery/", new StringContent(body, Encoding.UTF8, "application/xml")));
+            return doc.Descendants().Where(e => e.Name.LocalName == "TransactionStatusCode").Select(e => e.Value).FirstOrDefault();
+        }
+
+        [Fact]
+        public void StellarRoutesAnswerTheirJson()
+        {
+            foreach (var path in new[] { "stellar/compliance", "stellar/compliance/sanctions", "stellar/compliance/ask_user", "stellar/compliance/fetch_info", "stellar/compliance/tx_status" })
+                Assert.Equal("{\"info_status\":\"pending\",\"tx_status\":\"ok\",\"pending\":3600}", Text(path + "?sender=alice*example.com").Trim());
+            Assert.Contains("\"memo_type\":\"id\"", Text("stellar/federation?q=bob*example.com&type=name"));
+            Assert.Contains("\"stellar_address\"", Text("stellar/receive", Form("tx_id", "T1", "amount", "10")));
+            Assert.Contains("\"stellar_address\"", Text("stellar/error?code=1"));
+        }
+
+        [Fact]
+        public void MamaMoneyRoutesAndCurrencyCloudNotificationAreAccepted()
+        {
+            Assert.Contains("\"info_status\":\"pending\"", Text("mamamoney/admin/exchangerate", Form("rate", "1950.5")));
+            Assert.Contains("\"info_status\":\"pending\"", Text("mamamoney/orders?order=M1"));
+            Text("connect/cc/CCNotification.aspx", Form("id", "cc-1", "status", "completed"));
+        }
+
+        static string QtPay(string key, string signatureFor)
+        {
+            string sig = PwQWrapper.SignData(SecurityHelper.UrlEncodeData(Site + "connect/qt/QtPayResponse.aspx"), SecurityHelper.UrlEncodeData("http://127.0.0.1:8094"),
+                SecurityHelper.UrlEncodeData("local-secret"), SecurityHelper.UrlEncodeData("00"), SecurityHelper.UrlEncodeData(signatureFor), SecurityHelper.UrlEncodeData("250000"));
+            return Text("connect/qt/QtPayResponse.aspx?tid=pages-" + key, Form("tx_ref", "QT" + key, "resp_code", "00", "resp_desc", "Approved", "signature", sig));
+        }
+
+        [Fact]
+        public void QtPayResponseCompletesOnGoodSignatureAndFailsOnBadOne()
+        {
+            Assert.Contains("window.top.location.href = 'https://merchant.example/paid'", QtPay("qtgood", "QTqtgood"));
+            Assert.Equal("Completed", Status("QTGOOD"));
+            Assert.Contains("window.top.location.href = 'https://merchant.example/failed'", QtPay("qtbad", "QTother"));
+            Assert.Equal("Failed", Status("QTBAD"));
+        }
+
+        [Fact]
+        public void SofortSuccessFailAndNotification()
+        {
+            Text("connect/norleren/sofort/qsofort.ashx?tid=pages-sofortok", new StringContent("<status_notification><transaction>9876-5432</transaction></status_notification>", Encoding.UTF8, "text/xml"));
+            Assert.Equal(HttpStatusCode.InternalServerError, Send("connect/norleren/sofort/qsofort.ashx?tid=pages-sofortok", new StringContent("")).StatusCode);
+            Text("connect/norleren/sofort/Success.aspx?tid=pages-sofortok");
+            Assert.Equal("Initialised", Status("SOFORTOK"));
+            Text("connect/norleren/sofort/Fail.aspx?tid=pages-sofortfail");
+            Assert.Equal("Failed", Status("SOFORTFAIL"));
+        }
+
+        [Fact]
+        public void PayPalReturnIsVerifiedWithPdt()
+        {
+            var paid = new HttpClient().GetAsync("http://127.0.0.1:8095/cgi-bin/webscr?cmd=_xclick&custom=PGPAYPAL&amount=50.00&currency_code=GBP&return=" +
+                Uri.EscapeDataString(Site + "connect/norleren/paypal/Notify.aspx")).Result;
+            Assert.True(paid.IsSuccessStatusCode, paid.ToString());
+            Assert.Equal("Initialised", Status("PAYPAL"));
+            Assert.Equal(HttpStatusCode.InternalServerError, Send("connect/norleren/paypal/Notify.aspx?tx=UNKNOWN").StatusCode);
+        }
+
+        [Fact]
+        public void NorlerenPayRedirectsToPayStackOrCardPage()
+        {
+            var payStack = Send("alteria2pay/norleren?tt=PAGESKEY&tn=PGPAYSTACK", null, false);
+            Assert.StartsWith("http://127.0.0.1:8093/pay/", payStack.Headers.Location.ToString());
+            Assert.Equal("AwaitingPayment", Status("PAYSTACK"));
+            var card = Send("alteria2pay/norleren?tt=PAGESKEY&tn=PGCARD", null, false);
+            Assert.StartsWith("http://127.0.0.1:8092/", card.Headers.Location.ToString());
+        }
+    }
+}

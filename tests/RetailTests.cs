@@ -1,0 +1,135 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Alteria.Tests
+{
+    /// <summary>Retail* operations of BusinessApi.svc (XML POST), run against the site at SITE_URL.</summary>
+    public class RetailTests
+    {
+        static readonly string Site = (Environment.GetEnvironmentVariable("SITE_URL") ?? "http://127.0.0.1:8080").TrimEnd('/') + "/BusinessApi.svc/";
+        const string Auth = "<ApiKey>RETAIL</ApiKey><RandomGuid>1f0c</RandomGuid><Hash>ab12</Hash>";
+
+        static XDocument Post(string operation, string fields)
+        {
+            using (var client = new WebClient())
+            {
+                client.Headers[HttpRequestHeader.ContentType] = "application/xml";
+                try { return XDocument.Parse(client.UploadString(Site + operation + "/", "<Request>" + Auth + fields + "</Request>")); }
+                catch (WebException ex) { return XDocument.Load(ex.Response.GetResponseStream()); }
+            }
+        }
+
+        static string V(XDocument doc, string name) { return doc.Descendants().Where(e => e.Name.LocalName == name).Select(e => e.Value).FirstOrDefault(); }
+
+        static XDocument Ok(string operation, string fields)
+        {
+            var doc = Post(operation, fields);
+            Assert.True(V(doc, "ApiResponseEnum") == "Success", operation + ": " + doc);
+            return doc;
+        }
+
+        /// <summary>Registers, activates and logs in a new user; returns the session fields.</summary>
+        static string Login(string pass = "Secret1")
+        {
+            string email = "u" + Guid.NewGuid().ToString("N").Substring(0, 10) + "@example.com";
+            var reg = Ok("RetailAccessRegister", "<FName>Ada</FName><LName>Lovelace</LName><CountryIso3>GBR</CountryIso3><MobileNo>07700900000</MobileNo>" +
+                "<RegType>PERSONAL</RegType><Email>" + email + "</Email><Pass>" + pass + "</Pass><issubscribe>1</issubscribe>");
+            Ok("RetailAccessRegisterActivate", "<AccessToken>" + V(reg, "AccessToken") + "</AccessToken>");
+            var login = Ok("RetailAccessLogin", "<Email>" + email + "</Email><Pass>" + pass + "</Pass>");
+            return "<SessionToken>" + V(login, "SessionToken") + "</SessionToken><Uid>" + V(login, "Uid") + "</Uid>";
+        }
+
+        const string Corridor = "<fromcountryiso3>GBR</fromcountryiso3><fromcurrencyiso3>GBP</fromcurrencyiso3><tocountryiso3>NGA</tocountryiso3>" +
+            "<tocurrencyiso3>NGN</tocurrencyiso3><Amount>100</Amount><Direction>SEND</Direction><Service>BANK</Service>";
+
+        static string Submit(string session)
+        {
+            var quote = Ok("RetailTransactionCalculateRate", session + Corridor + "<isvalidate>1</isvalidate>");
+            var sent = Ok("RetailTransactionSubmit", session + Corridor + "<ValidateId>" + V(quote, "ValidateId") + "</ValidateId><PaymentMethodCode>BANK</PaymentMethodCode>" +
+                "<providerid>NGBANK1</providerid><BenFirstName>Ada</BenFirstName><BenLastName>Okafor</BenLastName><benaccountno>0123456789</benaccountno>");
+            return V(sent, "TnxRef");
+        }
+
+        [Fact]
+        public void StaticDataListsComeFromStore()
+        {
+            foreach (var op in new[] { "Countries", "Relationships", "Reasons", "DocumentTypes", "Occupations", "TicketCategoryTypes" })
+                Assert.NotNull(V(Ok("RetailStaticData" + op, ""), "Code"));
+            Assert.Equal("GBR", V(Ok("RetailStaticDataCorridors", ""), "FromCountryISO3"));
+            Assert.Equal("NGBANK1", V(Ok("RetailStaticDataProviders", "<CountryIso3>NGA</CountryIso3><ServiceCode>BANK</ServiceCode>"), "ProviderId"));
+            Assert.Equal("NGBANK1-ACC", V(Ok("RetailStaticDataProviderItems", "<ProviderId>NGBANK1</ProviderId>"), "Id"));
+            Assert.Contains("London", V(Ok("RetailStaticDataPostcodeEnquiry", "<PostCode>sw1a 1aa</PostCode>"), "Name"));
+        }
+
+        [Fact]
+        public void CalculateRateUsesStoredRate()
+        {
+            var doc = Ok("RetailTransactionCalculateRate", Corridor + "<isvalidate>0</isvalidate>");
+            Assert.Equal(195000m, decimal.Parse(V(doc, "ReceiveValue")));
+            Assert.Equal(103.5m, decimal.Parse(V(doc, "TotalValue")));
+        }
+
+        [Fact]
+        public void SubmittedTransactionIsListedAndHasReceipt()
+        {
+            string session = Login(), tnx = Submit(session);
+            Assert.Contains(tnx, Ok("RetailAccountTransactionList", session + "<datefrom>2000-01-01</datefrom><dateto>2100-01-01</dateto>").ToString());
+            Assert.Equal("Ada", V(Ok("RetailAccountTransactionGet", session + "<tnxref>" + tnx + "</tnxref>"), "BenFirstName"));
+            Assert.Contains("195000.00 NGN", V(Ok("RetailAccountTransactionReceipt", session + "<TnxRef>" + tnx + "</TnxRef><receiptout>text</receiptout>"), "GenericFieldString"));
+            Assert.Equal("ADA OKAFOR", V(Ok("RetailTransactionAccountNameCheck", session + "<ProviderId>NGBANK1</ProviderId><BenAccountNo>0123456789</BenAccountNo>"), "GenericFieldString"));
+        }
+
+        [Fact]
+        public void WrongPasswordAndSessionTokenAreRefused()
+        {
+            string session = Login();
+            string email = V(Ok("RetailAccountUserGet", session), "Email");
+            Assert.Equal("AuthenticationFailed", V(Post("RetailAccessLogin", "<Email>" + email + "</Email><Pass>wrong</Pass>"), "ApiResponseEnum"));
+            Assert.Equal("AuthenticationFailed", V(Post("RetailAccountOverview", "<SessionToken>bad</SessionToken>" + session.Substring(session.IndexOf("<Uid>"))), "ApiResponseEnum"));
+            Ok("RetailAccessSignOut", session);
+            Assert.Equal("AuthenticationFailed", V(Post("RetailAccountUserGet", session), "ApiResponseEnum"));
+            Assert.Equal("RequiredParameterMissing", V(Post("RetailAccessLogin", "<Email>" + email + "</Email>"), "ApiResponseEnum"));
+        }
+
+        [Fact]
+        public void PasswordResetAndUpdate()
+        {
+            string session = Login("Old1");
+            string email = V(Ok("RetailAccountUserGet", session), "Email");
+            Ok("RetailAccountPasswordUpdate", session + "<existingpass>Old1</existingpass><NewPass>Mid2</NewPass>");
+            string token = V(Ok("RetailAccessPasswordResetRequest", "<Email>" + email + "</Email>"), "AccessToken");
+            Assert.Equal(email, V(Ok("RetailAccessPasswordResetValidate", "<AccessToken>" + token + "</AccessToken>"), "Email"));
+            Ok("RetailAccessPasswordResetConfirm", "<AccessToken>" + token + "</AccessToken><Pass>New3</Pass>");
+            Ok("RetailAccessLogin", "<Email>" + email + "</Email><Pass>New3</Pass>");
+        }
+
+        [Fact]
+        public void AccountUserUpdateAndOverview()
+        {
+            string session = Login();
+            Ok("RetailAccountUserUpdate", session + "<mobileno>07700900001</mobileno><line1>1 High St</line1><city>Leeds</city><dob>1990-01-02</dob>" +
+                "<nationalityid>GBR</nationalityid><birthcountryid>GBR</birthcountryid><issubscribe>0</issubscribe><Postcode>LS1 1AA</Postcode>");
+            Assert.Equal("Leeds", V(Ok("RetailAccountUserGet", session), "City"));
+            Assert.Equal("LS1 1AA", V(Ok("RetailAccountOverview", session), "Postcode"));
+        }
+
+        [Fact]
+        public void BeneficiariesDocumentsAndTickets()
+        {
+            string session = Login();
+            string contact = V(Ok("RetailAccountBeneficiarySave", session + "<FName>Emeka</FName><LName>Nwosu</LName><IsActive>1</IsActive><ServiceCode>BANK</ServiceCode>" +
+                "<CountryIso3>NGA</CountryIso3><CurrencyIso>NGN</CurrencyIso><ProviderId>NGBANK1</ProviderId><AccountRef>1111</AccountRef>"), "ContactId");
+            Assert.Equal("Emeka", V(Ok("RetailAccountBeneficiaryGet", session + "<ContactId>" + contact + "</ContactId>"), "FName"));
+            Assert.Equal(contact, V(Ok("RetailAccountBeneficiaryList", session + "<CountryIso3>NGA</CountryIso3>"), "ContactId"));
+            Ok("RetailAccountDocumentAdd", session + "<Title>Passport</Title><DocBase64String>aGVsbG8=</DocBase64String><Format>pdf</Format><TypeId>PASSPORT</TypeId>");
+            Assert.Equal("Passport", V(Ok("RetailAccountDocumentList", session), "Title"));
+            string ticket = V(Ok("RetailAccountTicketSave", session + "<subject>Late</subject><categoryid>TRANSFER</categoryid><noteinfo>Where is it?</noteinfo><isopen>1</isopen>"), "TicketId");
+            Ok("RetailAccountTicketSave", session + "<ticketid>" + ticket + "</ticketid><noteinfo>Arrived, thanks</noteinfo><isopen>0</isopen>");
+            Assert.Contains("Arrived, thanks", Ok("RetailAccountTicketGet", session + "<TicketId>" + ticket + "</TicketId>").ToString());
+            Assert.Equal(ticket, V(Ok("RetailAccountTicketList", session + "<datefrom>2000-01-01</datefrom><dateto>2100-01-01</dateto>"), "TicketId"));
+        }
+    }
+}
