@@ -131,5 +131,33 @@ namespace Alteria.Tests
             Assert.Contains("Arrived, thanks", Ok("RetailAccountTicketGet", session + "<TicketId>" + ticket + "</TicketId>").ToString());
             Assert.Equal(ticket, V(Ok("RetailAccountTicketList", session + "<datefrom>2000-01-01</datefrom><dateto>2100-01-01</dateto>"), "TicketId"));
         }
+
+        static string Json(string operation, string session, string fields)
+        {
+            using (var client = new WebClient())
+            {
+                client.Headers[HttpRequestHeader.ContentType] = "application/json";
+                var s = XDocument.Parse(session.Insert(0, "<r>") + "</r>").Root;
+                return client.UploadString(Site + "json/" + operation + "/", "{\"ApiKey\":\"RETAIL\",\"RandomGuid\":\"1\",\"Hash\":\"2\",\"SessionToken\":\"" +
+                    s.Element("SessionToken").Value + "\",\"Uid\":\"" + s.Element("Uid").Value + "\"" + fields + "}");
+            }
+        }
+
+        [Fact]
+        public void JsonCardTokenIsCreatedReadUpdatedAndDeleted()
+        {
+            var session = Login();
+            Assert.Contains("\"ApiResponseEnum\":10", Json("CheckIfConsumerExistsForUser", session, ""));
+            const string Card = ",\"CardNumber\":\"4111111111111111\",\"CardHolder\":\"Ada Lovelace\",\"CardExpirationMonth\":\"12\",\"CardExpirationYear\":\"2030\"";
+            string created = Json("CreateCardTokenForUser", session, Card);
+            string token = System.Text.RegularExpressions.Regex.Match(created, "\"TokenId\":\"([^\"]+)\"").Groups[1].Value;
+            Assert.Contains("************1111", Json("GetEmerchantCardDataUsingToken", session, ""));
+            Assert.Contains("\"ApiResponseEnum\":0", Json("CheckIfConsumerExistsForUser", session, ""));
+            Assert.Contains("\"ApiResponseEnum\":0", Json("UpdateEmerchantCardToken", session, Card.Replace("\"12\"", "\"11\"") + ",\"TokenId\":\"" + token + "\""));
+            Assert.Contains("\"CardExpirationMonth\":\"11\"", Json("GetEmerchantCardDataUsingToken", session, ""));
+            Assert.Contains("\"ApiResponseEnum\":0", Json("DeleteEmerchantCardToken", session, ",\"TokenId\":\"" + token + "\""));
+            Assert.DoesNotContain(token, Json("GetEmerchantCardDataUsingToken", session, ""));
+            Assert.Contains("\"ApiResponseEnum\":0", Json("RefreshAppCurrencies", session, ""));
+        }
     }
 }
