@@ -137,9 +137,9 @@ namespace Alteria.Tests
             using (var client = new WebClient())
             {
                 client.Headers[HttpRequestHeader.ContentType] = "application/json";
-                var s = XDocument.Parse(session.Insert(0, "<r>") + "</r>").Root;
+                var s = XDocument.Parse("<r>" + session + "</r>");
                 return client.UploadString(Site + "json/" + operation + "/", "{\"ApiKey\":\"RETAIL\",\"RandomGuid\":\"1\",\"Hash\":\"2\",\"SessionToken\":\"" +
-                    s.Element("SessionToken").Value + "\",\"Uid\":\"" + s.Element("Uid").Value + "\"" + fields + "}");
+                    V(s, "SessionToken") + "\",\"Uid\":\"" + V(s, "Uid") + "\"" + fields + "}");
             }
         }
 
