@@ -19,7 +19,8 @@ namespace Alteria.Tests
         static HttpResponseMessage Send(string path, HttpContent body = null, bool follow = true)
         {
             var client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = follow });
-            return body == null ? client.GetAsync(Site + path).Result : client.PostAsync(Site + path, body).Result;
+            var url = new Uri(new Uri(Site), path);
+            return body == null ? client.GetAsync(url).Result : client.PostAsync(url, body).Result;
         }
 
         static string Text(string path, HttpContent body = null)
@@ -109,6 +110,31 @@ namespace Alteria.Tests
             Assert.Equal("AwaitingPayment", Status("PAYSTACK"));
             var card = Send("alteria2pay/norleren?tt=PAGESKEY&tn=PGCARD", null, false);
             Assert.StartsWith("http://127.0.0.1:8092/", card.Headers.Location.ToString());
+        }
+
+        static string Location(string url) { return Send(url, null, false).Headers.Location.ToString(); }
+
+        [Fact]
+        public void CardPaymentReturnsAndNotificationsSettleTheTransaction()
+        {
+            string page = Location("alteria2pay/norleren?tt=PAGESKEY&tn=PGCARD");
+            string fail = Location(page + "?card_number=4111111111111112&card_holder=Pat");
+            Assert.Equal(Site + "BusinessApi.svc/RetailCardTransactionFailOld?txnref=PGCARD&status=COMPFAILED", fail);
+            Assert.EndsWith("send/status?tnxref=PGCARD&status=Failed", Location(fail));
+            Assert.Equal("Failed", Status("CARD"));
+
+            page = Location("alteria2pay/norleren?tt=PAGESKEY&tn=PGCARD");
+            string success = Location(page + "?card_number=4111111111111111&card_holder=Pat");
+            Assert.EndsWith("send/status?tnxref=PGCARD&status=Completed", Location(success));
+            Assert.Equal("Ready", Status("CARD"));
+            Assert.EndsWith("send/status?tnxref=NONE&status=Failed", Location("BusinessApi.svc/RetailCardTransactionSuccessOld?txnref=NONE&status=AWAITINGPROCESSING"));
+
+            string paid = page.Substring(page.LastIndexOf('/') + 1);
+            Send("BusinessApi.svc/RetailCardTransactionEmerchantNotify?signature=s&wpf_transaction_id=PGEMERCHANT&wpf_status=approved&wpf_unique_id=" + paid + "&notification_type=wpf");
+            Assert.Equal("PendingAdministratorApproval", Status("EMERCHANT"));
+            Text("BusinessApi.svc/RetailCardTransactionNotifyOld", new StringContent("<notification><wpf_transaction_id>PGCARDS</wpf_transaction_id><wpf_status>approved</wpf_status>" +
+                "<wpf_unique_id>" + paid + "</wpf_unique_id><payment_transaction_unique_id>p1</payment_transaction_unique_id></notification>", Encoding.UTF8, "application/xml"));
+            Assert.Equal("PendingReconcile", Status("CARDS"));
         }
     }
 }

@@ -1,6 +1,8 @@
 using System;
+using System.Diagnostics;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
 using System.Xml.Linq;
 using Xunit;
 
@@ -106,12 +108,14 @@ namespace Alteria.Tests
             Ok("RetailAccessLogin", "<Email>" + email + "</Email><Pass>New3</Pass>");
         }
 
+        const string Address = "<mobileno>07700900001</mobileno><line1>1 High St</line1><city>Leeds</city><dob>1990-01-02</dob>" +
+            "<nationalityid>GBR</nationalityid><birthcountryid>GBR</birthcountryid><issubscribe>0</issubscribe><Postcode>LS1 1AA</Postcode>";
+
         [Fact]
         public void AccountUserUpdateAndOverview()
         {
             string session = Login();
-            Ok("RetailAccountUserUpdate", session + "<mobileno>07700900001</mobileno><line1>1 High St</line1><city>Leeds</city><dob>1990-01-02</dob>" +
-                "<nationalityid>GBR</nationalityid><birthcountryid>GBR</birthcountryid><issubscribe>0</issubscribe><Postcode>LS1 1AA</Postcode>");
+            Ok("RetailAccountUserUpdate", session + Address);
             Assert.Equal("Leeds", V(Ok("RetailAccountUserGet", session), "City"));
             Assert.Equal("LS1 1AA", V(Ok("RetailAccountOverview", session), "Postcode"));
         }
@@ -158,6 +162,75 @@ namespace Alteria.Tests
             Assert.Contains("\"ApiResponseEnum\":0", Json("DeleteEmerchantCardToken", session, ",\"TokenId\":\"" + token + "\""));
             Assert.DoesNotContain(token, Json("GetEmerchantCardDataUsingToken", session, ""));
             Assert.Contains("\"ApiResponseEnum\":0", Json("RefreshAppCurrencies", session, ""));
+        }
+
+        static string Location(string url)
+        {
+            using (var client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }))
+                return client.GetAsync(url).Result.Headers.Location?.ToString();
+        }
+
+        /// <summary>A value read back from the site's MariaDB: the transaction that a card payment books has no retail operation of its own.</summary>
+        static string Sql(string query)
+        {
+            var mysql = Process.Start(new ProcessStartInfo("mysql", "-h127.0.0.1 -ualteria -palteria -N alteria -e \"" + query + "\"") { RedirectStandardOutput = true, UseShellExecute = false });
+            string value = mysql.StandardOutput.ReadToEnd().Trim();
+            mysql.WaitForExit();
+            return value;
+        }
+
+        static string State(string transactionId)
+        {
+            return Sql("SELECT CONCAT_WS('/', transaction_status_id, payment_status_id) FROM transaction WHERE transaction_id='" + transactionId + "'");
+        }
+
+        /// <summary>RetailCallEmerchantPay for a new user living at LS1 1AA, billed at the given postcode: the ValidationId and the gateway's payment page.</summary>
+        static string[] CardPayment(string billingPostcode)
+        {
+            string session = Login();
+            Ok("RetailAccountUserUpdate", session + Address);
+            var quote = Ok("RetailTransactionCalculateRate", session + Corridor + "<isvalidate>1</isvalidate>");
+            var card = Ok("RetailCallEmerchantPay", session + Corridor + "<ValidateId>" + V(quote, "ValidateId") + "</ValidateId><PaymentMethodCode>CARD</PaymentMethodCode>" +
+                "<providerid>NGBANK1</providerid><BenFirstName>Ada</BenFirstName><BenLastName>Okafor</BenLastName><benaccountno>0123456789</benaccountno><senderpostcode>" + billingPostcode + "</senderpostcode>");
+            return new[] { V(card, "ValidateId"), V(card, "GenericFieldString") };
+        }
+
+        static string SubmitCard(string validationId)
+        {
+            var doc = XDocument.Load(Site + "RetailCardTransactionSubmit?validationId=" + validationId);
+            Assert.True(V(doc, "ResponseCode") == "200", doc.ToString());
+            return V(doc, "TransactionId");
+        }
+
+        const string GoodCard = "?card_number=4111111111111111&card_holder=Ada", BadCard = "?card_number=4111111111111112&card_holder=Ada";
+
+        [Fact]
+        public void CardPaidBeforeSubmitIsReconciledWhenSubmitted()
+        {
+            var pay = CardPayment("LS1 1AA");
+            string success = Location(pay[1] + GoodCard);
+            Assert.Equal(Site + "RetailCardTransactionSuccess?validationId=" + pay[0] + "&status=approved", success);
+            Assert.EndsWith("/send/status?tnxref=" + pay[0] + "&status=Success", Location(success));
+            string id = SubmitCard(pay[0]);
+            Assert.Equal("Processing/Approved", State(id));
+            Assert.Contains("COMPLIANCE: Postcodes matched", Sql("SELECT GROUP_CONCAT(details) FROM transaction_history WHERE transaction_id='" + id + "'"));
+        }
+
+        [Fact]
+        public void CardPaidAfterSubmitIsSettledByTheGatewayNotification()
+        {
+            var pay = CardPayment("ZZ9 9ZZ");
+            string id = SubmitCard(pay[0]);
+            Assert.Equal("Authorised", State(id));
+            Location(pay[1] + GoodCard);
+            Assert.Equal("ADMIN_PAUSED/PAID", State(id));
+            Assert.Equal("1", Sql("SELECT COUNT(*) FROM transaction_review r JOIN transaction t ON t.transaction_number=r.transaction_number WHERE t.transaction_id='" + id + "'"));
+
+            pay = CardPayment("LS1 1AA");
+            id = SubmitCard(pay[0]);
+            string fail = Location(pay[1] + BadCard);
+            Assert.Equal("CANCELLED", State(id));
+            Assert.EndsWith("/send/status?tnxref=" + pay[0] + "&status=Failed", Location(fail));
         }
     }
 }

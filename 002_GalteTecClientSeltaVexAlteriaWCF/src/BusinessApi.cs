@@ -479,6 +479,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness
 
         public notification_echo RetailCardTransactionNotifyOld()
         {
+            GetStreamInfo();
             return RetailLogic.RetailCardTransactionNotifyOld(StreamInfo);
         }
 

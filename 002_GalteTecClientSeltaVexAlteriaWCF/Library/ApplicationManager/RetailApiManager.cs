@@ -384,7 +384,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.ApplicationManager
                 SenderAddressLine1 = t.SenderAddress1 ?? S(u, "line1"), SenderAddressLine2 = t.SenderAddress2 ?? S(u, "line2"), SenderAddressCity = t.SenderCity ?? S(u, "city"),
                 SenderAddressPostCode = t.SenderPostCode ?? S(u, "postcode"), SenderAddressCountryId = S(u, "country_iso3"), SenderIdNumber = t.SenderIdNumber
             };
-            string site = ConfigurationManager.AppSettings["NorlerenNewUrl"] + "BusinessApi.svc/";
+            string site = ConfigurationManager.AppSettings["CardMerchantUrl"];
             var wpf = new XElement("wpf_payment", new XElement("transaction_id", data.ValidationId), new XElement("usage", "Money transfer"),
                 new XElement("amount", (long)(data.ActualValue * 100)), new XElement("currency", data.ActualCurrencyId), new XElement("customer_email", data.SenderEmailAddress),
                 new XElement("notification_url", site + "RetailCardTransactionNotify"),
@@ -404,8 +404,6 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.ApplicationManager
             }
             string url = (string)answer.Descendants("redirect_url").FirstOrDefault();
             if (url == null) throw Fault(ApiResponseCodeEnum.ERROR, "Card payment could not be started: " + (string)answer.Descendants("message").FirstOrDefault());
-            data.Wpf_unique_id = (string)answer.Descendants("unique_id").FirstOrDefault();
-            TransactionDataProvider.UpdateCardTransactionData(data);
             DbHelper.Execute("DELETE FROM retail_quote WHERE validate_id=@v", "@v", t.ValidateId);
             return Ok(new RetailApiResponse { GenericFieldString = url, TransactionCalculate = new ApiRetailTransactionCalculate { ValidateId = data.ValidationId,
                 FromCurrencyISO3 = t.FromCurrencyISO3, ToCurrencyISO3 = t.ToCurrencyISO3, Rate = data.MoneyTransferExchangeRate, Fee = data.PaymentFees, SendValue = data.Value,

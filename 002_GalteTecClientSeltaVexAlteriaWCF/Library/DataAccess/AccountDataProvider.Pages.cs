@@ -2,11 +2,12 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.DataAccess
 {
     public static partial class AccountDataProvider
     {
-        /// <summary>Credits the account of the account holder's partner with a paid transaction's value; false when none was credited.</summary>
+        /// <summary>Credits the account holder's own account (opened at the first top-up, in the transaction's currency) with a card-paid
+        /// transaction's value; false when the transaction is not stored.</summary>
         public static bool TopUpAccount(string transactionId, string accountHolderId, decimal amount, string createdBy)
         {
-            return DbHelper.Execute("UPDATE account a JOIN user u ON a.partner_id = u.partner_id SET a.balance = a.balance + @Amount WHERE u.user_id = @User",
-                "@Amount", amount, "@User", accountHolderId) > 0;
+            return DbHelper.Execute("INSERT INTO account (account_holder_id, currency_code, balance) SELECT @Holder, actual_currency_id, @Amount FROM transaction " +
+                "WHERE transaction_id = @Id ON DUPLICATE KEY UPDATE account.balance = account.balance + @Amount", "@Holder", accountHolderId, "@Amount", amount, "@Id", transactionId) > 0;
         }
     }
 }

@@ -24,15 +24,14 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.BusinessLogic.Management
         /// <summary>Takes the amount back from the account that AccountDataProvider.TopUpAccount credited for the account holder.</summary>
         public static void ChargeAccount(Transaction transaction, User accountHolder, decimal amount)
         {
-            DbHelper.Execute("UPDATE account a JOIN user u ON a.partner_id = u.partner_id SET a.balance = a.balance - @Amount WHERE u.user_id = @User",
-                "@Amount", amount, "@User", transaction.AccountHolderId);
+            DbHelper.Execute("UPDATE account SET balance = balance - @Amount WHERE account_holder_id = @Holder", "@Amount", amount, "@Holder", transaction.AccountHolderId);
         }
 
         /// <summary>Stores on the transaction the balance of the account holder's account after the payment.</summary>
         public static void UpdateTransactionTunAccountClosingBalance(string transactionId)
         {
-            DbHelper.Execute("UPDATE transaction t SET t.account_closing_balance = (SELECT a.balance FROM account a JOIN user u ON a.partner_id = u.partner_id " +
-                "WHERE u.user_id = t.account_holder_id ORDER BY a.account_id LIMIT 1) WHERE t.transaction_id = @Id", "@Id", transactionId);
+            DbHelper.Execute("UPDATE transaction t SET t.account_closing_balance = (SELECT a.balance FROM account a WHERE a.account_holder_id = t.account_holder_id) " +
+                "WHERE t.transaction_id = @Id", "@Id", transactionId);
         }
 
         /// <summary>Puts the transaction on the administrator's review list with the reason.</summary>

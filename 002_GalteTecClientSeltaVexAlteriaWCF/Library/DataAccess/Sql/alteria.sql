@@ -246,6 +246,8 @@ INSERT INTO retail_discount_code (code, amount) VALUES ('WELCOME', 1.00);
 -- Card payments (RetailLogic.6-11, TransactionManagement.Retail2, RetailApiManager.Retail2): the pricing item and the closing balance
 -- of a card-paid transaction, transactions put up for the administrator's review, and retail users' eMerchantPay consumer and card tokens.
 ALTER TABLE transaction ADD COLUMN account_closing_balance DECIMAL(18,2) NULL;
+-- A card-paying account holder's own account (AccountDataProvider.TopUpAccount, TransactionManagement.ChargeAccount).
+ALTER TABLE account MODIFY partner_id INT NULL, ADD COLUMN account_holder_id VARCHAR(36) NULL UNIQUE;
 CREATE TABLE transaction_item (transaction_id VARCHAR(36) PRIMARY KEY, data TEXT NOT NULL);
 CREATE TABLE transaction_review (
   review_id INT AUTO_INCREMENT PRIMARY KEY, transaction_number VARCHAR(20) NOT NULL, reason VARCHAR(500) NOT NULL,
@@ -317,7 +319,7 @@ CREATE TABLE transaction_history (
   is_display_to_account_holder TINYINT(1) NOT NULL DEFAULT 0, date_created DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP);
 CREATE TABLE card_transaction_data (validation_id VARCHAR(64) PRIMARY KEY, data TEXT NOT NULL);
 
--- Seed: a payer and the Demo Partner's transactions the pages work on (queried back with TransactionQuery by merchant number).
+-- Seed: a payer and the Demo Partner's transactions the pages and card notifications work on (queried back with TransactionQuery by merchant number).
 INSERT INTO user (partner_id, username, password, email_address, first_name, last_name, address_line1, address_postcode, address_city)
   VALUES (NULL, 'payer@pages.example', 'payer123', 'payer@pages.example', 'Pat', 'Payer', '2 Low St', 'E2 2BB', 'London');
 INSERT INTO transaction (transaction_id, transaction_number, partner_id, merchant_transaction_number, transaction_type_id, transaction_status_id,
@@ -332,7 +334,9 @@ FROM user u JOIN (
   SELECT 'sofortfail', 'MoneyTransfer', 'AwaitingPayment', NULL, 'EUR', 80.00, 'SOFORT', NULL UNION ALL
   SELECT 'paypal', 'MoneyTransfer', 'AwaitingPayment', NULL, 'GBP', 50.00, NULL, NULL UNION ALL
   SELECT 'paystack', 'MoneyTransfer', 'Pending', 'PAGESKEY', 'NGN', 15000.00, 'PayStack', NULL UNION ALL
-  SELECT 'card', 'MoneyTransfer', 'Pending', 'PAGESKEY', 'GBP', 120.00, 'OnlineAddressIntegratedPaymentSystem', NULL) s
+  SELECT 'card', 'MoneyTransfer', 'Pending', 'PAGESKEY', 'GBP', 120.00, 'OnlineAddressIntegratedPaymentSystem', NULL UNION ALL
+  SELECT 'emerchant', 'MoneyTransfer', 'Submitted', 'PAGESKEY', 'GBP', 60.00, 'Emerchantpay', NULL UNION ALL
+  SELECT 'cards', 'MoneyTransfer', 'Pending', 'PAGESKEY', 'GBP', 40.00, 'Cards', NULL) s
 WHERE u.username = 'payer@pages.example';
 
 -- Credit bureau (GetCreditScore): a stored retail user with the name, address and date of birth a credit search needs (no login).
