@@ -112,7 +112,8 @@ namespace Alteria.Tests
             Assert.StartsWith("http://127.0.0.1:8092/", card.Headers.Location.ToString());
         }
 
-        static string Location(string url) { return Send(url, null, false).Headers.Location.ToString(); }
+        /// <summary>The Location that a GET of the path or absolute URL answers, without following it.</summary>
+        internal static string Location(string url) { return Send(url, null, false).Headers.Location.ToString(); }
 
         [Fact]
         public void CardPaymentReturnsAndNotificationsSettleTheTransaction()

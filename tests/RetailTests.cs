@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Net;
-using System.Net.Http;
 using System.Xml.Linq;
 using Xunit;
 
@@ -164,12 +163,6 @@ namespace Alteria.Tests
             Assert.Contains("\"ApiResponseEnum\":0", Json("RefreshAppCurrencies", session, ""));
         }
 
-        static string Location(string url)
-        {
-            using (var client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }))
-                return client.GetAsync(url).Result.Headers.Location?.ToString();
-        }
-
         /// <summary>A value read back from the site's MariaDB: the transaction that a card payment books has no retail operation of its own.</summary>
         static string Sql(string query)
         {
@@ -208,9 +201,9 @@ namespace Alteria.Tests
         public void CardPaidBeforeSubmitIsReconciledWhenSubmitted()
         {
             var pay = CardPayment("LS1 1AA");
-            string success = Location(pay[1] + GoodCard);
+            string success = PagesTests.Location(pay[1] + GoodCard);
             Assert.Equal(Site + "RetailCardTransactionSuccess?validationId=" + pay[0] + "&status=approved", success);
-            Assert.EndsWith("/send/status?tnxref=" + pay[0] + "&status=Success", Location(success));
+            Assert.EndsWith("/send/status?tnxref=" + pay[0] + "&status=Success", PagesTests.Location(success));
             string id = SubmitCard(pay[0]);
             Assert.Equal("Processing/Approved", State(id));
             Assert.Contains("COMPLIANCE: Postcodes matched", Sql("SELECT GROUP_CONCAT(details) FROM transaction_history WHERE transaction_id='" + id + "'"));
@@ -222,15 +215,15 @@ namespace Alteria.Tests
             var pay = CardPayment("ZZ9 9ZZ");
             string id = SubmitCard(pay[0]);
             Assert.Equal("Authorised", State(id));
-            Location(pay[1] + GoodCard);
+            PagesTests.Location(pay[1] + GoodCard);
             Assert.Equal("ADMIN_PAUSED/PAID", State(id));
             Assert.Equal("1", Sql("SELECT COUNT(*) FROM transaction_review r JOIN transaction t ON t.transaction_number=r.transaction_number WHERE t.transaction_id='" + id + "'"));
 
             pay = CardPayment("LS1 1AA");
             id = SubmitCard(pay[0]);
-            string fail = Location(pay[1] + BadCard);
+            string fail = PagesTests.Location(pay[1] + BadCard);
             Assert.Equal("CANCELLED", State(id));
-            Assert.EndsWith("/send/status?tnxref=" + pay[0] + "&status=Failed", Location(fail));
+            Assert.EndsWith("/send/status?tnxref=" + pay[0] + "&status=Failed", PagesTests.Location(fail));
         }
     }
 }
