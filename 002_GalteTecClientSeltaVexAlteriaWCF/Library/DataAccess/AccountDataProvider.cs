@@ -2,7 +2,7 @@ using System;
 
 namespace GalteTec.Client.SeltaVex.Alteria.Library.DataAccess
 {
-    public static partial class AccountDataProvider
+    public static class AccountDataProvider
     {
         public static decimal? GetPartnerBalance(int partnerId)
         {
@@ -15,6 +15,14 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.DataAccess
         {
             return DbHelper.Execute("UPDATE account SET balance = balance - @Amount WHERE partner_id = @PartnerId AND currency_code = @CurrencyCode AND balance >= @Amount",
                 "@Amount", amount, "@PartnerId", partnerId, "@CurrencyCode", currencyCode) > 0;
+        }
+
+        /// <summary>Credits the account holder's own account (opened at the first top-up, in the transaction's currency) with a card-paid
+        /// transaction's value; false when the transaction is not stored.</summary>
+        public static bool TopUpAccount(string transactionId, string accountHolderId, decimal amount, string createdBy)
+        {
+            return DbHelper.Execute("INSERT INTO account (account_holder_id, currency_code, balance) SELECT @Holder, actual_currency_id, @Amount FROM transaction " +
+                "WHERE transaction_id = @Id ON DUPLICATE KEY UPDATE account.balance = account.balance + @Amount", "@Holder", accountHolderId, "@Amount", amount, "@Id", transactionId) > 0;
         }
     }
 }

@@ -10,6 +10,7 @@ using System.Web;
 using System.Xml;
 using System.Xml.Linq;
 using GalteTec.Client.SeltaVex.Alteria.Library.Common.ApiEntity;
+using GalteTec.Client.SeltaVex.Alteria.Library.Common.CustomException;
 using GalteTec.Client.SeltaVex.Alteria.Library.Common.Entity;
 using GalteTec.Client.SeltaVex.Alteria.Library.Common.Enumeration;
 
@@ -251,6 +252,31 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
                 }
             }
             catch (Exception ex) { }
+        }
+
+        /// <summary>Mobile app requests arrive as deserialized JSON; an empty value is a missing parameter.</summary>
+        internal static void NorlerenRequire(string value, string parametername)
+        {
+            if (string.IsNullOrEmpty(value))
+                throw ErrorHandler(ErrorType.MISSINGPARAMETER, parametername);
+        }
+
+        /// <summary>Runs a NorlerenMobileAppApiManager call; anything other than an API fault is logged and returned as UNKNOWNERROR.</summary>
+        internal static ApiResponse NorlerenInvoke(ApiRequest request, Func<ApiRequest, ApiResponse> call)
+        {
+            try
+            {
+                return call(request);
+            }
+            catch (WebFaultException<ApiResponse>)
+            {
+                throw;
+            }
+            catch (Exception ex)
+            {
+                ExceptionHandler.ProcessException(ex);
+                throw ErrorHandler(ErrorType.UNKNOWNERROR, ex.Message);
+            }
         }
     }
 }

@@ -1,9 +1,10 @@
 using System.Collections.Generic;
+using GalteTec.Client.SeltaVex.Alteria.Library.Common.Entity;
 using GalteTec.Client.SeltaVex.Alteria.Library.Common.Enumeration;
 
 namespace GalteTec.Client.SeltaVex.Alteria.Library.Common.ApiEntity
 {
-    public partial class ApiResponse
+    public class ApiResponse
     {
         public ApiResponseCodeEnum ApiResponseEnum { get; set; }
         public string ApiResponseMessage { get; set; }
@@ -11,5 +12,17 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.Common.ApiEntity
         public List<ApiServiceProvider> ApiServiceProviders { get; set; }
         public List<ApiServiceProviderItem> ApiServiceProviderItems { get; set; }
         public decimal ResponseDecimal { get; set; }
+
+        public List<ApiForexTransaction> ApiForexTransactions { get; set; }
+        public List<ApiMtoTransaction> ApiMtoTransactions { get; set; }
+        public List<ApiSpaTransaction> ApiSpaTransactions { get; set; }
+
+        public HandsetApp HandsetApp { get; set; }
+        public User User { get; set; }
+        public List<HandheldUserRecipient> HandheldUserRecipients { get; set; }
+        public List<HandheldSupportTicket> HandheldSupportTickets { get; set; }
+        public List<HandheldSupportTicketNote> HandheldSupportTicketNotes { get; set; }
+        public List<HandheldVerificationDocument> HandheldVerificationDocuments { get; set; }
+        public List<HandheldStaticItem> HandheldStaticItems { get; set; }
     }
 }

@@ -1,7 +1,10 @@
 namespace GalteTec.Client.SeltaVex.Alteria.Library.Common.ApiEntity
 {
-    public partial class HandsetApp
+    public class HandsetApp
     {
         public string HandheldPairToken { get; set; }
+
+        public string HandheldDeviceId { get; set; }
+        public bool HandheldSignedIn { get; set; }
     }
 }

@@ -2,7 +2,7 @@ using System;
 
 namespace GalteTec.Client.SeltaVex.Alteria.Library.Common.Entity
 {
-    public partial class TransactionSearch
+    public class TransactionSearch
     {
         public string MerchantTransactionNumber { get; set; }
         public string TransactionNumber { get; set; }
@@ -10,5 +10,9 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.Common.Entity
         public DateTime? DateCreatedTo { get; set; }
         public string TransactionStatusId { get; set; }
         public string TransactionTypeId { get; set; }
+
+        public string ApiTransactionKey { get; set; }
+
+        public string PaymentModeId { get; set; }
     }
 }

@@ -2,7 +2,7 @@ using GalteTec.Client.SeltaVex.Alteria.Library.Common.ApiEntity.Retail;
 
 namespace GalteTec.Client.SeltaVex.Alteria.Library.Common.ApiEntity
 {
-    public partial class RetailApiRequest
+    public class RetailApiRequest
     {
         public string IpAddress { get; set; }
         public string ApiKey { get; set; }
@@ -16,5 +16,8 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.Common.ApiEntity
         public ApiRetailProvider Provider { get; set; }
         public ApiRetailTransaction ApiTransaction { get; set; }
         public ApiRetailTransactionCalculate ApiTransactionCalculate { get; set; }
+
+        public ApiCreateCardTokenData ApiCreateCardTokenData { get; set; }
+        public ApiUpdateEmerchantCardData ApiUpdateEmerchantCardData { get; set; }
     }
 }

@@ -4,7 +4,7 @@ using GalteTec.Client.SeltaVex.Alteria.Library.Common.Enumeration;
 
 namespace GalteTec.Client.SeltaVex.Alteria.Library.Common.ApiEntity
 {
-    public partial class RetailApiResponse
+    public class RetailApiResponse
     {
         public ApiResponseCodeEnum ApiResponseEnum { get; set; }
         public string ResponseCode { get; set; }
@@ -19,5 +19,8 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.Common.ApiEntity
         public List<ApiRetailTicket> Tickets { get; set; }
         public List<ApiRetailUserDocument> Documents { get; set; }
         public List<ApiRetailTransaction> Transactions { get; set; }
+
+        public string TransactionId { get; set; }
+        public List<ApiUpdateEmerchantCardData> Cards { get; set; }
     }
 }

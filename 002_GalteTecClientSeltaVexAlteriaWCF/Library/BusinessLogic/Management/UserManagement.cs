@@ -3,7 +3,7 @@ using GalteTec.Client.SeltaVex.Alteria.Library.DataAccess;
 
 namespace GalteTec.Client.SeltaVex.Alteria.Library.BusinessLogic.Management
 {
-    public static partial class UserManagement
+    public static class UserManagement
     {
         /// <summary>Finds a user by id, or by username when no id is given; a retail user (the account holder of a card payment) when no user has the id.</summary>
         public static User GetUser(string userId, string username = "")

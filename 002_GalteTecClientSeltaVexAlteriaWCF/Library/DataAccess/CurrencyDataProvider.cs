@@ -2,7 +2,7 @@ using GalteTec.Client.SeltaVex.Alteria.Library.Common.Entity;
 
 namespace GalteTec.Client.SeltaVex.Alteria.Library.DataAccess
 {
-    public static partial class CurrencyDataProvider
+    public static class CurrencyDataProvider
     {
         /// <summary>Currency ids are the ISO codes; the code argument is used when no id is given.</summary>
         public static Currency GetCurrency(string currencyId, string currencyCode)

@@ -7,7 +7,7 @@ using GalteTec.Client.SeltaVex.Alteria.Library.Common.Enumeration;
 namespace GalteTec.Client.SeltaVex.Alteria.Library.BusinessLogic.Helper
 {
     /// <summary>Status, type and payment-mode ids are stored as their enum names.</summary>
-    public static partial class WebHelper
+    public static class WebHelper
     {
         public static string AppSettingSiteUrl = ConfigurationManager.AppSettings["SiteUrl"];
 
@@ -20,7 +20,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.BusinessLogic.Helper
         public static string GetPaymentModeId(string mode) { return Enum.Parse(typeof(PaymentMode), mode).ToString(); }
     }
 
-    public partial class PaymentModeDetail
+    public class PaymentModeDetail
     {
         public string PaymentModeId { get; set; }
         public string PaymentModeShortcode { get; set; }
