@@ -63,11 +63,28 @@ namespace Alteria.Tests
 
             var found = First(Ok("TransactionSearch", new { HandsetApp = handset, TransactionSearch = new { TransactionNumber = number.InternalTransactionNumber } }), "ApiTransactions");
             Assert.Equal("Chidi", found["ReceiveFirstName"]);
+
+            Assert.Equal("Failed", PayPal(handset, number.InternalTransactionNumber, "0.00"));
+            Assert.Equal("Initialised", PayPal(handset, number.InternalTransactionNumber, "103.50"));
+        }
+
+        /// <summary>Pays the transfer at the PayPal stand-in, which returns to the Norleren PayPal page; the transfer's status after it.</summary>
+        static object PayPal(object handset, object number, string amount)
+        {
+            var paid = new System.Net.Http.HttpClient().GetAsync("http://127.0.0.1:8095/cgi-bin/webscr?cmd=_xclick&custom=" + number + "&amount=" + amount + "&currency_code=GBP&return=" +
+                Uri.EscapeDataString(Site.Replace("NorlerenMobile/NorlerenMobileApi.svc/", "") + "connect/norleren/paypal/Notify.aspx")).Result;
+            Assert.True(paid.IsSuccessStatusCode, paid.ToString());
+            return First(Ok("TransactionSearch", new { HandsetApp = handset, TransactionSearch = new { TransactionNumber = number } }), "ApiTransactions")["TransactionStatusCode"];
         }
 
         [Fact]
         public void BadSignInAndSignedOutHandsetAreRefused()
         {
+            var unpaired = new { EmailAddress = "m" + Guid.NewGuid().ToString("N").Substring(0, 10) + "@example.com", FirstName = "Ada", LastName = "Obi" };
+            Assert.Equal(4, Post("AccessRegister", new { HandsetApp = new { HandheldPairToken = "not-paired" }, User = unpaired, AccessPassword = "Secret1" })["ApiResponseEnum"]);
+            var paired = ((Dictionary<string, object>)Ok("InitialAppRegister", new { HandsetApp = new { HandheldDeviceId = "test-device" } })["HandsetApp"])["HandheldPairToken"];
+            Ok("AccessRegister", new { HandsetApp = new { HandheldPairToken = paired }, User = unpaired, AccessPassword = "Secret1" });
+
             var user = Register();
             var handset = new { HandheldPairToken = user.Item1 };
             Assert.Equal(4, Post("AccessSignIn", new { HandsetApp = handset, User = new { EmailAddress = user.Item2 }, AccessPassword = "wrong" })["ApiResponseEnum"]);

@@ -38,13 +38,19 @@ namespace Alteria.Tests
             return new FormUrlEncodedContent(values);
         }
 
+        /// <summary>A Demo Partner XML operation of BusinessApi.svc; returns the named element of its answer.</summary>
+        static string Partner(string operation, string fields, string answer)
+        {
+            string body = "<Request><AccessUsername>demo</AccessUsername><AccessPassword>demo123</AccessPassword><AccessAffiliateNumber>AFF001</AccessAffiliateNumber>" +
+                "<AccessServiceNumber>SRV001</AccessServiceNumber><AccessHashData>HASH001</AccessHashData>" + fields + "</Request>";
+            var doc = XDocument.Parse(Text("BusinessApi.svc/" + operation + "/", new StringContent(body, Encoding.UTF8, "application/xml")));
+            return doc.Descendants().Where(e => e.Name.LocalName == answer).Select(e => e.Value).FirstOrDefault();
+        }
+
         /// <summary>Status of a seeded transaction, read back through BusinessApi.svc TransactionQuery.</summary>
         static string Status(string key)
         {
-            string body = "<Request><AccessUsername>demo</AccessUsername><AccessPassword>demo123</AccessPassword><AccessAffiliateNumber>AFF001</AccessAffiliateNumber>" +
-                "<AccessServiceNumber>SRV001</AccessServiceNumber><AccessHashData>HASH001</AccessHashData><PartnerTransactionNumber>PAGES-" + key + "</PartnerTransactionNumber><InternalTransactionNumber>PG" + key + "</InternalTransactionNumber></Request>";
-            var doc = XDocument.Parse(Text("BusinessApi.svc/TransactionQuery/", new StringContent(body, Encoding.UTF8, "application/xml")));
-            return doc.Descendants().Where(e => e.Name.LocalName == "TransactionStatusCode").Select(e => e.Value).FirstOrDefault();
+            return Partner("TransactionQuery", "<PartnerTransactionNumber>PAGES-" + key + "</PartnerTransactionNumber><InternalTransactionNumber>PG" + key + "</InternalTransactionNumber>", "TransactionStatusCode");
         }
 
         [Fact]
@@ -65,11 +71,11 @@ namespace Alteria.Tests
             Text("connect/cc/CCNotification.aspx", Form("id", "cc-1", "status", "completed"));
         }
 
-        static string QtPay(string key, string signatureFor)
+        static string QtPay(string key, string signatureFor, string tid = null, string minorAmount = "250000")
         {
             string sig = PwQWrapper.SignData(SecurityHelper.UrlEncodeData(Site + "connect/qt/QtPayResponse.aspx"), SecurityHelper.UrlEncodeData("http://127.0.0.1:8094"),
-                SecurityHelper.UrlEncodeData("local-secret"), SecurityHelper.UrlEncodeData("00"), SecurityHelper.UrlEncodeData(signatureFor), SecurityHelper.UrlEncodeData("250000"));
-            return Text("connect/qt/QtPayResponse.aspx?tid=pages-" + key, Form("tx_ref", "QT" + key, "resp_code", "00", "resp_desc", "Approved", "signature", sig));
+                SecurityHelper.UrlEncodeData("local-secret"), SecurityHelper.UrlEncodeData("00"), SecurityHelper.UrlEncodeData(signatureFor), SecurityHelper.UrlEncodeData(minorAmount));
+            return Text("connect/qt/QtPayResponse.aspx?tid=" + (tid ?? "pages-" + key), Form("tx_ref", "QT" + key, "resp_code", "00", "resp_desc", "Approved", "signature", sig));
         }
 
         [Fact]
@@ -79,6 +85,14 @@ namespace Alteria.Tests
             Assert.Equal("Completed", Status("QTGOOD"));
             Assert.Contains("window.top.location.href = 'https://merchant.example/failed'", QtPay("qtbad", "QTother"));
             Assert.Equal("Failed", Status("QTBAD"));
+
+            string partnerNumber = "QT" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            string number = Partner("Alteria2PayTransactionRequest", "<PartnerTransactionNumber>" + partnerNumber + "</PartnerTransactionNumber><AmountTransaction>25.00</AmountTransaction>" +
+                "<Alteria2PayAbortUrl>http://shop.example/abort</Alteria2PayAbortUrl><Alteria2PayFailureUrl>http://shop.example/fail</Alteria2PayFailureUrl>" +
+                "<Alteria2PaySuccessUrl>http://shop.example/ok</Alteria2PaySuccessUrl><TransactionDetails>Order 7</TransactionDetails>", "InternalTransactionNumber");
+            string tid = RetailTests.Sql("SELECT transaction_id FROM transaction WHERE transaction_number='" + number + "'");
+            Assert.Contains("window.top.location.href = 'http://shop.example/ok'", QtPay("partner", "QTpartner", tid, "2500"));
+            Assert.Equal("Completed", Partner("Alteria2PayTransactionQuery", "<PartnerTransactionNumber>" + partnerNumber + "</PartnerTransactionNumber>", "TransactionStatusCode"));
         }
 
         [Fact]

@@ -49,7 +49,7 @@ namespace Alteria.Tests
         static string Submit(string session)
         {
             var quote = Ok("RetailTransactionCalculateRate", session + Corridor + "<isvalidate>1</isvalidate>");
-            var sent = Ok("RetailTransactionSubmit", session + Corridor + "<ValidateId>" + V(quote, "ValidateId") + "</ValidateId><PaymentMethodCode>BANK</PaymentMethodCode>" +
+            var sent = Ok("RetailTransactionSubmit", session + Corridor + "<ValidateId>" + V(quote, "ValidateId") + "</ValidateId><PaymentMethodCode>BANK</PaymentMethodCode><DiscountCode>WELCOME</DiscountCode>" +
                 "<providerid>NGBANK1</providerid><BenFirstName>Ada</BenFirstName><BenLastName>Okafor</BenLastName><benaccountno>0123456789</benaccountno>");
             return V(sent, "TnxRef");
         }
@@ -123,10 +123,13 @@ namespace Alteria.Tests
         public void BeneficiariesDocumentsAndTickets()
         {
             string session = Login();
-            string contact = V(Ok("RetailAccountBeneficiarySave", session + "<FName>Emeka</FName><LName>Nwosu</LName><IsActive>1</IsActive><ServiceCode>BANK</ServiceCode>" +
-                "<CountryIso3>NGA</CountryIso3><CurrencyIso>NGN</CurrencyIso><ProviderId>NGBANK1</ProviderId><AccountRef>1111</AccountRef>"), "ContactId");
+            const string Beneficiary = "<FName>Emeka</FName><LName>Nwosu</LName><IsActive>1</IsActive><ServiceCode>BANK</ServiceCode>" +
+                "<CountryIso3>NGA</CountryIso3><CurrencyIso>NGN</CurrencyIso><ProviderId>NGBANK1</ProviderId><AccountRef>1111</AccountRef>";
+            string contact = V(Ok("RetailAccountBeneficiarySave", session + Beneficiary), "ContactId");
             Assert.Equal("Emeka", V(Ok("RetailAccountBeneficiaryGet", session + "<ContactId>" + contact + "</ContactId>"), "FName"));
             Assert.Equal(contact, V(Ok("RetailAccountBeneficiaryList", session + "<CountryIso3>NGA</CountryIso3>"), "ContactId"));
+            Ok("RetailAccountBeneficiarySave", session + Beneficiary + "<ContactId>" + contact + "</ContactId><IsDelete>1</IsDelete>");
+            Assert.Equal("ERROR", V(Post("RetailAccountBeneficiaryGet", session + "<ContactId>" + contact + "</ContactId>"), "ApiResponseEnum"));
             Ok("RetailAccountDocumentAdd", session + "<Title>Passport</Title><DocBase64String>aGVsbG8=</DocBase64String><Format>pdf</Format><TypeId>PASSPORT</TypeId>");
             Assert.Equal("Passport", V(Ok("RetailAccountDocumentList", session), "Title"));
             string ticket = V(Ok("RetailAccountTicketSave", session + "<subject>Late</subject><categoryid>TRANSFER</categoryid><noteinfo>Where is it?</noteinfo><isopen>1</isopen>"), "TicketId");
@@ -164,7 +167,7 @@ namespace Alteria.Tests
         }
 
         /// <summary>A value read back from the site's MariaDB: the transaction that a card payment books has no retail operation of its own.</summary>
-        static string Sql(string query)
+        internal static string Sql(string query)
         {
             var mysql = Process.Start(new ProcessStartInfo("mysql", "-h127.0.0.1 -ualteria -palteria -N alteria -e \"" + query + "\"") { RedirectStandardOutput = true, UseShellExecute = false });
             string value = mysql.StandardOutput.ReadToEnd().Trim();
@@ -177,15 +180,30 @@ namespace Alteria.Tests
             return Sql("SELECT CONCAT_WS('/', transaction_status_id, payment_status_id) FROM transaction WHERE transaction_id='" + transactionId + "'");
         }
 
-        /// <summary>RetailCallEmerchantPay for a new user living at LS1 1AA, billed at the given postcode: the ValidationId and the gateway's payment page.</summary>
-        static string[] CardPayment(string billingPostcode)
+        /// <summary>RetailCallEmerchantPay for a new user living at LS1 1AA, and its NorlerenPay page opened: the ValidationId, the gateway's
+        /// payment page (checked to charge the quoted total) and the session.</summary>
+        static string[] CardPayment()
         {
             string session = Login();
             Ok("RetailAccountUserUpdate", session + Address);
             var quote = Ok("RetailTransactionCalculateRate", session + Corridor + "<isvalidate>1</isvalidate>");
             var card = Ok("RetailCallEmerchantPay", session + Corridor + "<ValidateId>" + V(quote, "ValidateId") + "</ValidateId><PaymentMethodCode>CARD</PaymentMethodCode>" +
-                "<providerid>NGBANK1</providerid><BenFirstName>Ada</BenFirstName><BenLastName>Okafor</BenLastName><benaccountno>0123456789</benaccountno><senderpostcode>" + billingPostcode + "</senderpostcode>");
-            return new[] { V(card, "ValidateId"), V(card, "GenericFieldString") };
+                "<DiscountCode>WELCOME</DiscountCode><providerid>NGBANK1</providerid><BenFirstName>Ada</BenFirstName><BenLastName>Okafor</BenLastName><benaccountno>0123456789</benaccountno>");
+            string id = V(card, "ValidateId");
+            Assert.Equal(Site.Replace("BusinessApi.svc/", "") + "alteria2pay/norleren?tt=RETAIL&vn=" + id, V(card, "GenericFieldString"));
+            string page = PagesTests.Location(V(card, "GenericFieldString"));
+            Assert.Contains("<amount>" + (int)(decimal.Parse(V(quote, "TotalValue")) * 100) + "</amount>", Gateway(page));
+            return new[] { id, page, session };
+        }
+
+        /// <summary>The card gateway's reconcile answer for the payment behind its payment page.</summary>
+        static string Gateway(string page)
+        {
+            using (var client = new WebClient())
+            {
+                client.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("test:test"));
+                return client.UploadString(new Uri(new Uri(page), "/reconcile"), "<wpf_reconcile><unique_id>" + page.Substring(page.LastIndexOf('/') + 1) + "</unique_id></wpf_reconcile>");
+            }
         }
 
         static string SubmitCard(string validationId)
@@ -200,26 +218,32 @@ namespace Alteria.Tests
         [Fact]
         public void CardPaidBeforeSubmitIsReconciledWhenSubmitted()
         {
-            var pay = CardPayment("LS1 1AA");
+            var pay = CardPayment();
             string success = PagesTests.Location(pay[1] + GoodCard);
-            Assert.Equal(Site + "RetailCardTransactionSuccess?validationId=" + pay[0] + "&status=approved", success);
+            Assert.Equal(Site + "RetailCardTransactionSuccess?validationId=" + pay[0] + "&status=AWAITINGPROCESSING", success);
             Assert.EndsWith("/send/status?tnxref=" + pay[0] + "&status=Success", PagesTests.Location(success));
             string id = SubmitCard(pay[0]);
             Assert.Equal("Processing/Approved", State(id));
             Assert.Contains("COMPLIANCE: Postcodes matched", Sql("SELECT GROUP_CONCAT(details) FROM transaction_history WHERE transaction_id='" + id + "'"));
+
+            string number = Sql("SELECT transaction_number FROM transaction WHERE transaction_id='" + id + "'");
+            Assert.Contains(number, Ok("RetailAccountTransactionList", pay[2] + "<datefrom>2000-01-01</datefrom><dateto>2100-01-01</dateto>").ToString());
+            Assert.Equal(103.5m, decimal.Parse(V(Ok("RetailAccountTransactionGet", pay[2] + "<tnxref>" + number + "</tnxref>"), "TotalValue")));
+            Assert.StartsWith("http://127.0.0.1:8092/pay/", PagesTests.Location("alteria2pay/norleren?tt=RETAIL&tn=" + number));
         }
 
         [Fact]
         public void CardPaidAfterSubmitIsSettledByTheGatewayNotification()
         {
-            var pay = CardPayment("ZZ9 9ZZ");
+            var pay = CardPayment();
             string id = SubmitCard(pay[0]);
             Assert.Equal("Authorised", State(id));
+            Ok("RetailAccountUserUpdate", pay[2] + Address.Replace("LS1 1AA", "ZZ9 9ZZ"));
             PagesTests.Location(pay[1] + GoodCard);
             Assert.Equal("ADMIN_PAUSED/PAID", State(id));
             Assert.Equal("1", Sql("SELECT COUNT(*) FROM transaction_review r JOIN transaction t ON t.transaction_number=r.transaction_number WHERE t.transaction_id='" + id + "'"));
 
-            pay = CardPayment("LS1 1AA");
+            pay = CardPayment();
             id = SubmitCard(pay[0]);
             string fail = PagesTests.Location(pay[1] + BadCard);
             Assert.Equal("CANCELLED", State(id));

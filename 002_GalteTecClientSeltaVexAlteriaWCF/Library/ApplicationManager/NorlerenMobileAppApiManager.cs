@@ -70,6 +70,8 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.ApplicationManager
             var email = request.User.EmailAddress.Trim();
             if (DbHelper.Scalar("SELECT COUNT(*) FROM user WHERE partner_id IS NULL AND username = @Email", "@Email", email).ToString() != "0")
                 return Failed(ApiResponseCodeEnum.Error, "The email address is already registered.");
+            if (DbHelper.Scalar("SELECT COUNT(*) FROM norleren_handset WHERE pair_token = @Token", "@Token", request.HandsetApp.HandheldPairToken).ToString() == "0")
+                return Failed(ApiResponseCodeEnum.AuthenticationFailed, "The handset is not registered.");
             var userId = DbHelper.Insert("INSERT INTO user (partner_id, username, password, email_address, first_name, last_name) VALUES (NULL, @Email, @Password, @Email, @FirstName, @LastName)",
                 "@Email", email, "@Password", request.AccessPassword, "@FirstName", request.User.FirstName, "@LastName", request.User.LastName);
             return PairUser(request, DbHelper.QueryRow("SELECT * FROM user WHERE user_id = @UserId", "@UserId", userId));
@@ -502,7 +504,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.ApplicationManager
             if (transaction == null)
                 throw new ApplicationException("The specified transaction could not be found: " + values["custom"]);
             transaction.PaymentReference = tx;
-            bool paid = values["payment_status"] == "Completed" && decimal.Parse(values["mc_gross"], System.Globalization.CultureInfo.InvariantCulture) == transaction.Value;
+            bool paid = values["payment_status"] == "Completed" && decimal.Parse(values["mc_gross"], System.Globalization.CultureInfo.InvariantCulture) == transaction.AmountTransaction;
             PaymentResult(transaction, paid, paid ? "Payment Successful with PayPal" : "PayPal payment does not match: " + tx);
         }
 

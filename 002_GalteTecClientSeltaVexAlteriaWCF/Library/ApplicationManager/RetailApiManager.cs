@@ -185,7 +185,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.ApplicationManager
             return Ok(new RetailApiResponse
             {
                 User = ToUser(DbHelper.QueryRow("SELECT * FROM retail_user WHERE user_id=@u", "@u", uid)),
-                Transactions = Rows("SELECT * FROM retail_transaction WHERE user_id=@u ORDER BY transaction_id DESC LIMIT 5", "@u", uid).Select(ToTransaction).ToList(),
+                Transactions = Rows("SELECT * FROM retail_transfer WHERE user_id=@u ORDER BY date_created DESC, transaction_id DESC LIMIT 5", "@u", uid).Select(ToTransaction).ToList(),
                 Contacts = Rows("SELECT * FROM retail_contact WHERE user_id=@u AND is_delete=0 ORDER BY contact_id", "@u", uid).Select(ToContact).ToList(),
                 Tickets = Rows("SELECT * FROM retail_ticket WHERE user_id=@u AND is_open=1 ORDER BY ticket_id", "@u", uid).Select(ToTicket).ToList()
             });
@@ -194,8 +194,8 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.ApplicationManager
         public static RetailApiResponse RetailAccountTransactionList(RetailApiRequest request)
         {
             var t = request.ApiTransaction;
-            var list = Rows("SELECT * FROM retail_transaction WHERE user_id=@u AND date_created>=@f AND date_created<@t AND (@r IS NULL OR tnx_ref=@r) " +
-                "AND (@s IS NULL OR service_code=@s) ORDER BY transaction_id DESC", "@u", RetailValidateSession(request), "@f", Date(t.DateFrom), "@t", Date(t.DateTo).AddDays(1),
+            var list = Rows("SELECT * FROM retail_transfer WHERE user_id=@u AND date_created>=@f AND date_created<@t AND (@r IS NULL OR tnx_ref=@r) " +
+                "AND (@s IS NULL OR service_code=@s) ORDER BY date_created DESC, transaction_id DESC", "@u", RetailValidateSession(request), "@f", Date(t.DateFrom), "@t", Date(t.DateTo).AddDays(1),
                 "@r", t.TnxRef, "@s", t.ServiceCode).Select(ToTransaction).ToList();
             return Ok(new RetailApiResponse { Transactions = list });
         }
@@ -248,6 +248,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.ApplicationManager
                 DbHelper.Execute("UPDATE retail_contact SET fname=@fn, lname=@ln, nick_name=@nn, is_active=@a, is_delete=@d, service_code=@sc, country_iso3=@ci, currency_iso=@cu, " +
                     "provider_id=@p, provider_item_id=@pi, account_ref=@ar, iban=@ib, swift=@sw, routing=@ro, reason_id=@re, relationship_id=@rl WHERE contact_id=@id AND user_id=@u", args);
             }
+            if (c.IsDelete) return Ok(new RetailApiResponse { ResponseMessage = "Beneficiary deleted" });
             return Ok(new RetailApiResponse { Contacts = new List<ApiRetailContact> { ToContact(UserContact(uid, c.ContactId)) } });
         }
 
@@ -363,8 +364,8 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.ApplicationManager
             return Ok(new RetailApiResponse { ResponseMessage = "Transaction submitted", Transactions = new List<ApiRetailTransaction> { ToTransaction(DbHelper.QueryRow("SELECT * FROM retail_transaction WHERE tnx_ref=@r", "@r", t.TnxRef)) } });
         }
 
-        /// <summary>Card payment (RetailCallEmerchantPay): keeps the quoted transfer as CardTransactionData under a new ValidationId and
-        /// opens an eMerchantPay WPF payment for it; the response carries the payment page URL in GenericFieldString.</summary>
+        /// <summary>Card payment (RetailCallEmerchantPay): keeps the quoted transfer as CardTransactionData under a new ValidationId, charging the
+        /// quoted total; the response carries in GenericFieldString the NorlerenPay page that opens the gateway payment for it.</summary>
         public static RetailApiResponse GetEmerchantUrlAndSaveTransactionData(RetailApiRequest request)
         {
             int uid = RetailValidateSession(request);
@@ -372,10 +373,11 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.ApplicationManager
             DataRow q = Quote(uid, t), u = DbHelper.QueryRow("SELECT * FROM retail_user WHERE user_id=@u", "@u", uid);
             var data = new CardTransactionData
             {
-                ValidationId = NewToken(), AccountHolderId = uid.ToString(), IpAddress = request.IpAddress, ChannelId = t.Channel, TransactionDetails = t.ServiceCode,
+                ValidationId = NewToken(), ApiTransactionKey = request.ApiKey, AccountHolderId = uid.ToString(), IpAddress = request.IpAddress, ChannelId = t.Channel,
+                TransactionDetails = t.ServiceCode,
                 PaymentModeId = PaymentMode.Emerchantpay.ToString(), TransactionTypeId = TransactionType.MoneyTransfer.ToString(), PaymentNarration = t.PaymentReference,
                 ActualCurrencyId = t.FromCurrencyISO3, ReceiveCountryId = t.ToCountryISO3, ReceiveCurrencyId = t.ToCurrencyISO3, RecipientCurrencyId = t.ToCurrencyISO3,
-                Value = D(q, "send_value"), ItemTransactionValue = D(q, "send_value"), ActualValue = D(q, "total_value"), PaymentFees = D(q, "fee"),
+                Value = D(q, "total_value"), ItemTransactionValue = D(q, "send_value"), ActualValue = D(q, "total_value"), PaymentFees = D(q, "fee"),
                 MoneyTransferExchangeRate = D(q, "rate"), ReceiveValue = D(q, "receive_value"), RecipientAmount = D(q, "receive_value"),
                 ServiceProviderId = t.ProviderId, ServiceProviderItemId = t.ProviderItemId, RelationshipId = t.RelationshipId, PurposeId = t.ReasonId,
                 RecipientFirstName = t.BenFirstName, RecipientLastName = t.BenLastName, RecipientMobileNumber = t.BenMobileNo, RecipientReferenceNumber = t.BenAccountNo ?? t.BenBillRef,
@@ -385,29 +387,11 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.ApplicationManager
                 SenderAddressLine1 = t.SenderAddress1 ?? S(u, "line1"), SenderAddressLine2 = t.SenderAddress2 ?? S(u, "line2"), SenderAddressCity = t.SenderCity ?? S(u, "city"),
                 SenderAddressPostCode = t.SenderPostCode ?? S(u, "postcode"), SenderAddressCountryId = S(u, "country_iso3"), SenderIdNumber = t.SenderIdNumber
             };
-            string site = ConfigurationManager.AppSettings["CardMerchantUrl"];
-            var wpf = new XElement("wpf_payment", new XElement("transaction_id", data.ValidationId), new XElement("usage", "Money transfer"),
-                new XElement("amount", (long)(data.ActualValue * 100)), new XElement("currency", data.ActualCurrencyId), new XElement("customer_email", data.SenderEmailAddress),
-                new XElement("notification_url", site + "RetailCardTransactionNotify"),
-                new XElement("return_success_url", site + "RetailCardTransactionSuccess?validationId=" + data.ValidationId + "&status=approved"),
-                new XElement("return_failure_url", site + "RetailCardTransactionFail?validationId=" + data.ValidationId + "&status=declined"),
-                new XElement("return_cancel_url", site + "RetailCardTransactionFail?validationId=" + data.ValidationId + "&status=cancelled"),
-                new XElement("billing_address", new XElement("first_name", data.SenderFirstName), new XElement("last_name", data.SenderLastName),
-                    new XElement("address1", data.SenderAddressLine1), new XElement("zip_code", data.SenderAddressPostCode), new XElement("city", data.SenderAddressCity)),
-                new XElement("transaction_types", new XElement("transaction_type", new XAttribute("name", "sale"))));
             DbHelper.Execute("INSERT INTO card_transaction_data (validation_id, data) VALUES (@v, @d)", "@v", data.ValidationId, "@d", JsonConvert.SerializeObject(data));
-            XDocument answer;
-            using (var client = new WebClient())
-            {
-                client.Headers[HttpRequestHeader.ContentType] = "text/xml";
-                client.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(ConfigurationManager.AppSettings["EMerchantPayUsername"] + ":" + ConfigurationManager.AppSettings["EMerchantPayPassword"]));
-                answer = XDocument.Parse(client.UploadString(ConfigurationManager.AppSettings["EMerchantPaySubmitUrl"], "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + wpf));
-            }
-            string url = (string)answer.Descendants("redirect_url").FirstOrDefault();
-            if (url == null) throw Fault(ApiResponseCodeEnum.ERROR, "Card payment could not be started: " + (string)answer.Descendants("message").FirstOrDefault());
+            string url = ConfigurationManager.AppSettings["SiteUrl"] + "alteria2pay/norleren?tt=" + Uri.EscapeDataString(request.ApiKey ?? "") + "&vn=" + data.ValidationId;
             DbHelper.Execute("DELETE FROM retail_quote WHERE validate_id=@v", "@v", t.ValidateId);
             return Ok(new RetailApiResponse { GenericFieldString = url, TransactionCalculate = new ApiRetailTransactionCalculate { ValidateId = data.ValidationId,
-                FromCurrencyISO3 = t.FromCurrencyISO3, ToCurrencyISO3 = t.ToCurrencyISO3, Rate = data.MoneyTransferExchangeRate, Fee = data.PaymentFees, SendValue = data.Value,
+                FromCurrencyISO3 = t.FromCurrencyISO3, ToCurrencyISO3 = t.ToCurrencyISO3, Rate = data.MoneyTransferExchangeRate, Fee = data.PaymentFees, SendValue = data.ItemTransactionValue,
                 ReceiveValue = data.ReceiveValue, TotalValue = data.ActualValue } });
         }
         #endregion
@@ -441,7 +425,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.ApplicationManager
 
         private static ApiRetailTransaction UserTransaction(RetailApiRequest request)
         {
-            DataRow row = DbHelper.QueryRow("SELECT * FROM retail_transaction WHERE user_id=@u AND tnx_ref=@r", "@u", RetailValidateSession(request), "@r", request.ApiTransaction.TnxRef);
+            DataRow row = DbHelper.QueryRow("SELECT * FROM retail_transfer WHERE user_id=@u AND tnx_ref=@r", "@u", RetailValidateSession(request), "@r", request.ApiTransaction.TnxRef);
             if (row == null) throw Fault(ApiResponseCodeEnum.TransactionNotFound, "Transaction not found");
             return ToTransaction(row);
         }

@@ -153,9 +153,6 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
                 // check for discount code
                 if (string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "DiscountCode")) == false)
                 {
-                    // This writes to ApiTransactionCalculate, not ApiTransaction, and that object
-                    // is not created in this method. If the request does not already carry one,
-                    // supplying a DiscountCode ends in the general catch with a FAIL response.
                     request.ApiTransactionCalculate.DiscountCode = CommonLogic.TryGetElementValue(xDoc, "DiscountCode").Trim();
                 }
 

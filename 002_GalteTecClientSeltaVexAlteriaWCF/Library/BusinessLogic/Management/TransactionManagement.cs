@@ -34,15 +34,13 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.BusinessLogic.Management
                 "@Id", history.TransactionId, "@Details", history.TransactionHistoryDetails, "@Display", history.IsDisplayToAccountHolder);
         }
 
-        /// <summary>Stores the card gateway's unique id on the transaction (by number) or on the card data (by validation id).</summary>
+        /// <summary>Stores the card gateway's unique id on the transaction (by number). Card data (by validation id) takes its unique id from the
+        /// gateway's notice instead (RetailCardTransactionNotify): RetailCardTransactionSubmit reconciles any unique id it holds, and a payment
+        /// that is only opened would be reconciled as failed.</summary>
         public static void UpdateTransactionCardReference(string transactionNumber, string validationId, string uniqueId)
         {
             if (!string.IsNullOrEmpty(transactionNumber))
                 DbHelper.Execute("UPDATE transaction SET card_reference = @Unique WHERE transaction_number = @Number", "@Unique", uniqueId, "@Number", transactionNumber);
-            var data = string.IsNullOrEmpty(validationId) ? null : TransactionDataProvider.GetTransasctionData(validationId);
-            if (data == null) return;
-            data.Wpf_unique_id = uniqueId;
-            TransactionDataProvider.UpdateCardTransactionData(data);
         }
 
         static Transaction ToTransaction(DataRow r)
@@ -54,7 +52,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.BusinessLogic.Management
                 ApiTransactionKey = r["api_transaction_key"] as string, AccountHolderId = r["account_holder_id"] as string, ActualCurrencyId = r["actual_currency_id"] as string,
                 Value = (decimal)r["value"], PaymentModeId = r["payment_mode_id"] as string, PaymentStatusId = r["payment_status_id"] as string,
                 PaymentReference = r["payment_reference"] as string, SenderEmailAddress = r["sender_email_address"] as string,
-                UKashVoucherValue = r["ukash_voucher_value"] as decimal?, Alteria2PaySuccessUrl = r["alteria2pay_success_url"] as string,
+                AmountTransaction = (decimal)r["amount_transaction"], UKashVoucherValue = r["amount_transaction"] as decimal?, Alteria2PaySuccessUrl = r["alteria2pay_success_url"] as string,
                 Alteria2PayFailureUrl = r["alteria2pay_failure_url"] as string
             };
         }

@@ -243,7 +243,7 @@ INSERT INTO retail_postcode (postcode, address) VALUES
  ('SW1A1AA','Buckingham Palace, London'), ('EC1A1BB','1 St Martin''s Le Grand, London'), ('EC1A1BB','2 St Martin''s Le Grand, London');
 INSERT INTO retail_discount_code (code, amount) VALUES ('WELCOME', 1.00);
 
--- Card payments (RetailLogic.6-11, TransactionManagement.Retail2, RetailApiManager.Retail2): the pricing item and the closing balance
+-- Card payments (RetailLogic.6-11, TransactionManagement, RetailApiManager): the pricing item and the closing balance
 -- of a card-paid transaction, transactions put up for the administrator's review, and retail users' eMerchantPay consumer and card tokens.
 ALTER TABLE transaction ADD COLUMN account_closing_balance DECIMAL(18,2) NULL;
 -- A card-paying account holder's own account (AccountDataProvider.TopUpAccount, TransactionManagement.ChargeAccount).
@@ -305,12 +305,12 @@ INSERT INTO norleren_static_item (item_type, code, name, value, sort_order) VALU
  ('INFORMATION','FAQS','FAQs','How long does a transfer take? Most transfers arrive the same day once paid.',0),
  ('INFORMATION','UPDATES','Updates','Bank transfer payments can now be notified from the app.',0);
 
--- Pages (Connect/*, TransactionManagement.Pages, UserManagement.Pages, TransactionDataProvider.Pages): the payment fields of a
--- transaction (account holder, api key, currency, value, payment mode/status/reference, Quickteller amount, card reference),
+-- Pages (Connect/*, TransactionManagement, UserManagement, TransactionDataProvider): the payment fields of a
+-- transaction (account holder, api key, currency, value, payment mode/status/reference, card reference),
 -- payers' billing data, the transaction history and card payments' stored data (CardTransactionData as JSON).
 ALTER TABLE transaction ADD COLUMN api_transaction_key VARCHAR(64) NULL, ADD COLUMN account_holder_id VARCHAR(36) NULL,
   ADD COLUMN actual_currency_id CHAR(3) NULL, ADD COLUMN value DECIMAL(18,2) NOT NULL DEFAULT 0, ADD COLUMN payment_mode_id VARCHAR(40) NULL,
-  ADD COLUMN payment_status_id VARCHAR(40) NULL, ADD COLUMN payment_reference VARCHAR(100) NULL, ADD COLUMN ukash_voucher_value DECIMAL(18,2) NULL,
+  ADD COLUMN payment_status_id VARCHAR(40) NULL, ADD COLUMN payment_reference VARCHAR(100) NULL,
   ADD COLUMN card_reference VARCHAR(64) NULL;
 ALTER TABLE user ADD COLUMN address_line1 VARCHAR(150) NULL, ADD COLUMN address_postcode VARCHAR(20) NULL, ADD COLUMN address_city VARCHAR(100) NULL,
   ADD COLUMN emerchant_consumer_id VARCHAR(64) NULL, ADD COLUMN emerchant_stored_card_token VARCHAR(500) NULL;
@@ -318,25 +318,35 @@ CREATE TABLE transaction_history (
   transaction_history_id INT AUTO_INCREMENT PRIMARY KEY, transaction_id VARCHAR(36) NOT NULL, details TEXT NOT NULL,
   is_display_to_account_holder TINYINT(1) NOT NULL DEFAULT 0, date_created DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP);
 CREATE TABLE card_transaction_data (validation_id VARCHAR(64) PRIMARY KEY, data TEXT NOT NULL);
+-- A retail user's transfers, however paid: those booked by RetailTransactionSubmit and those that a card payment books into transaction
+-- (RetailCardTransactionSubmit, account holder = the retail user), in retail_transaction's columns.
+CREATE VIEW retail_transfer AS
+SELECT * FROM retail_transaction
+UNION ALL
+SELECT NULL, t.transaction_number, t.account_holder_id, t.transaction_status_id, NULL, t.transaction_details, t.payment_mode_id, t.payment_reference,
+  NULL, t.send_currency_code, NULL, t.receive_currency_code, NULL, t.amount_rate, t.amount_fees, t.amount_send, t.amount_receive, t.amount_transaction,
+  NULL, NULL, t.receive_first_name, t.receive_last_name, t.receive_contact_number, t.receive_account_reference_number, NULL, NULL,
+  t.receive_service_provider_code, NULL, NULL, NULL, t.payment_reference, t.date_created
+FROM transaction t JOIN retail_user u ON u.user_id = t.account_holder_id;
 
 -- Seed: a payer and the Demo Partner's transactions the pages and card notifications work on (queried back with TransactionQuery by merchant number).
 INSERT INTO user (partner_id, username, password, email_address, first_name, last_name, address_line1, address_postcode, address_city)
   VALUES (NULL, 'payer@pages.example', 'payer123', 'payer@pages.example', 'Pat', 'Payer', '2 Low St', 'E2 2BB', 'London');
 INSERT INTO transaction (transaction_id, transaction_number, partner_id, merchant_transaction_number, transaction_type_id, transaction_status_id,
-  account_holder_id, api_transaction_key, actual_currency_id, value, payment_mode_id, sender_email_address, amount_transaction, ukash_voucher_value,
+  account_holder_id, api_transaction_key, actual_currency_id, value, payment_mode_id, sender_email_address, amount_transaction,
   alteria2pay_success_url, alteria2pay_failure_url)
 SELECT CONCAT('pages-', s.k), CONCAT('PG', UPPER(s.k)), 1, CONCAT('PAGES-', UPPER(s.k)), s.type, s.status, u.user_id, s.api_key, s.currency, s.value,
-  s.mode, u.email_address, s.value, s.ukash, 'https://merchant.example/paid', 'https://merchant.example/failed'
+  s.mode, u.email_address, s.value, 'https://merchant.example/paid', 'https://merchant.example/failed'
 FROM user u JOIN (
-  SELECT 'qtgood' k, 'Alteria2Pay' type, 'Pending' status, NULL api_key, 'NGN' currency, 2500.00 value, NULL mode, 2500.00 ukash UNION ALL
-  SELECT 'qtbad', 'Alteria2Pay', 'Pending', NULL, 'NGN', 2500.00, NULL, 2500.00 UNION ALL
-  SELECT 'sofortok', 'MoneyTransfer', 'AwaitingPayment', NULL, 'EUR', 80.00, 'SOFORT', NULL UNION ALL
-  SELECT 'sofortfail', 'MoneyTransfer', 'AwaitingPayment', NULL, 'EUR', 80.00, 'SOFORT', NULL UNION ALL
-  SELECT 'paypal', 'MoneyTransfer', 'AwaitingPayment', NULL, 'GBP', 50.00, NULL, NULL UNION ALL
-  SELECT 'paystack', 'MoneyTransfer', 'Pending', 'PAGESKEY', 'NGN', 15000.00, 'PayStack', NULL UNION ALL
-  SELECT 'card', 'MoneyTransfer', 'Pending', 'PAGESKEY', 'GBP', 120.00, 'OnlineAddressIntegratedPaymentSystem', NULL UNION ALL
-  SELECT 'emerchant', 'MoneyTransfer', 'Submitted', 'PAGESKEY', 'GBP', 60.00, 'Emerchantpay', NULL UNION ALL
-  SELECT 'cards', 'MoneyTransfer', 'Pending', 'PAGESKEY', 'GBP', 40.00, 'Cards', NULL) s
+  SELECT 'qtgood' k, 'Alteria2Pay' type, 'Pending' status, NULL api_key, 'NGN' currency, 2500.00 value, NULL mode UNION ALL
+  SELECT 'qtbad', 'Alteria2Pay', 'Pending', NULL, 'NGN', 2500.00, NULL UNION ALL
+  SELECT 'sofortok', 'MoneyTransfer', 'AwaitingPayment', NULL, 'EUR', 80.00, 'SOFORT' UNION ALL
+  SELECT 'sofortfail', 'MoneyTransfer', 'AwaitingPayment', NULL, 'EUR', 80.00, 'SOFORT' UNION ALL
+  SELECT 'paypal', 'MoneyTransfer', 'AwaitingPayment', NULL, 'GBP', 50.00, NULL UNION ALL
+  SELECT 'paystack', 'MoneyTransfer', 'Pending', 'PAGESKEY', 'NGN', 15000.00, 'PayStack' UNION ALL
+  SELECT 'card', 'MoneyTransfer', 'Pending', 'PAGESKEY', 'GBP', 120.00, 'OnlineAddressIntegratedPaymentSystem' UNION ALL
+  SELECT 'emerchant', 'MoneyTransfer', 'Submitted', 'PAGESKEY', 'GBP', 60.00, 'Emerchantpay' UNION ALL
+  SELECT 'cards', 'MoneyTransfer', 'Pending', 'PAGESKEY', 'GBP', 40.00, 'Cards') s
 WHERE u.username = 'payer@pages.example';
 
 -- Credit bureau (GetCreditScore): a stored retail user with the name, address and date of birth a credit search needs (no login).

@@ -15,7 +15,8 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.Common.ApiEntity
         public ApiRetailUserDocument Document { get; set; }
         public ApiRetailProvider Provider { get; set; }
         public ApiRetailTransaction ApiTransaction { get; set; }
-        public ApiRetailTransactionCalculate ApiTransactionCalculate { get; set; }
+        /// <summary>Created with the request: RetailTransactionSubmit and RetailCallEmerchantPay keep a DiscountCode here, while their quote (ValidateId) carries the discount.</summary>
+        public ApiRetailTransactionCalculate ApiTransactionCalculate { get; set; } = new ApiRetailTransactionCalculate();
 
         public ApiCreateCardTokenData ApiCreateCardTokenData { get; set; }
         public ApiUpdateEmerchantCardData ApiUpdateEmerchantCardData { get; set; }
