@@ -37,10 +37,16 @@ namespace Alteria.Tests
             return (Dictionary<string, object>)((System.Collections.IList)response[list])[0];
         }
 
+        /// <summary>Pairs a new handset; returns its pair token.</summary>
+        static object Pair()
+        {
+            return ((Dictionary<string, object>)Ok("InitialAppRegister", new { HandsetApp = new { HandheldDeviceId = "test-device" } })["HandsetApp"])["HandheldPairToken"];
+        }
+
         /// <summary>Pairs a handset and registers a new user on it; returns the pair token and the email.</summary>
         static Tuple<object, string> Register()
         {
-            var token = ((Dictionary<string, object>)Ok("InitialAppRegister", new { HandsetApp = new { HandheldDeviceId = "test-device" } })["HandsetApp"])["HandheldPairToken"];
+            var token = Pair();
             var email = "m" + Guid.NewGuid().ToString("N").Substring(0, 10) + "@example.com";
             Ok("AccessRegister", new { HandsetApp = new { HandheldPairToken = token }, User = new { EmailAddress = email, FirstName = "Ada", LastName = "Obi" }, AccessPassword = "Secret1" });
             return Tuple.Create(token, email);
@@ -68,12 +74,10 @@ namespace Alteria.Tests
             Assert.Equal("Initialised", PayPal(handset, number.InternalTransactionNumber, "103.50"));
         }
 
-        /// <summary>Pays the transfer at the PayPal stand-in, which returns to the Norleren PayPal page; the transfer's status after it.</summary>
+        /// <summary>Pays the transfer through PayPal; the transfer's status after it.</summary>
         static object PayPal(object handset, object number, string amount)
         {
-            var paid = new System.Net.Http.HttpClient().GetAsync("http://127.0.0.1:8095/cgi-bin/webscr?cmd=_xclick&custom=" + number + "&amount=" + amount + "&currency_code=GBP&return=" +
-                Uri.EscapeDataString(Site.Replace("NorlerenMobile/NorlerenMobileApi.svc/", "") + "connect/norleren/paypal/Notify.aspx")).Result;
-            Assert.True(paid.IsSuccessStatusCode, paid.ToString());
+            PagesTests.PayPal(number.ToString(), amount);
             return First(Ok("TransactionSearch", new { HandsetApp = handset, TransactionSearch = new { TransactionNumber = number } }), "ApiTransactions")["TransactionStatusCode"];
         }
 
@@ -82,8 +86,7 @@ namespace Alteria.Tests
         {
             var unpaired = new { EmailAddress = "m" + Guid.NewGuid().ToString("N").Substring(0, 10) + "@example.com", FirstName = "Ada", LastName = "Obi" };
             Assert.Equal(4, Post("AccessRegister", new { HandsetApp = new { HandheldPairToken = "not-paired" }, User = unpaired, AccessPassword = "Secret1" })["ApiResponseEnum"]);
-            var paired = ((Dictionary<string, object>)Ok("InitialAppRegister", new { HandsetApp = new { HandheldDeviceId = "test-device" } })["HandsetApp"])["HandheldPairToken"];
-            Ok("AccessRegister", new { HandsetApp = new { HandheldPairToken = paired }, User = unpaired, AccessPassword = "Secret1" });
+            Ok("AccessRegister", new { HandsetApp = new { HandheldPairToken = Pair() }, User = unpaired, AccessPassword = "Secret1" });
 
             var user = Register();
             var handset = new { HandheldPairToken = user.Item1 };

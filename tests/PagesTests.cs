@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text;
-using System.Xml.Linq;
 using DradaRel.API.Quickteller;
 using DradaRel.API.Utilities;
 using Xunit;
@@ -38,19 +36,10 @@ namespace Alteria.Tests
             return new FormUrlEncodedContent(values);
         }
 
-        /// <summary>A Demo Partner XML operation of BusinessApi.svc; returns the named element of its answer.</summary>
-        static string Partner(string operation, string fields, string answer)
-        {
-            string body = "<Request><AccessUsername>demo</AccessUsername><AccessPassword>demo123</AccessPassword><AccessAffiliateNumber>AFF001</AccessAffiliateNumber>" +
-                "<AccessServiceNumber>SRV001</AccessServiceNumber><AccessHashData>HASH001</AccessHashData>" + fields + "</Request>";
-            var doc = XDocument.Parse(Text("BusinessApi.svc/" + operation + "/", new StringContent(body, Encoding.UTF8, "application/xml")));
-            return doc.Descendants().Where(e => e.Name.LocalName == answer).Select(e => e.Value).FirstOrDefault();
-        }
-
         /// <summary>Status of a seeded transaction, read back through BusinessApi.svc TransactionQuery.</summary>
         static string Status(string key)
         {
-            return Partner("TransactionQuery", "<PartnerTransactionNumber>PAGES-" + key + "</PartnerTransactionNumber><InternalTransactionNumber>PG" + key + "</InternalTransactionNumber>", "TransactionStatusCode");
+            return CoreTests.V(CoreTests.Ok("TransactionQuery", "<PartnerTransactionNumber>PAGES-" + key + "</PartnerTransactionNumber><InternalTransactionNumber>PG" + key + "</InternalTransactionNumber>"), "TransactionStatusCode");
         }
 
         [Fact]
@@ -87,12 +76,12 @@ namespace Alteria.Tests
             Assert.Equal("Failed", Status("QTBAD"));
 
             string partnerNumber = "QT" + Guid.NewGuid().ToString("N").Substring(0, 12);
-            string number = Partner("Alteria2PayTransactionRequest", "<PartnerTransactionNumber>" + partnerNumber + "</PartnerTransactionNumber><AmountTransaction>25.00</AmountTransaction>" +
+            string number = CoreTests.V(CoreTests.Ok("Alteria2PayTransactionRequest", "<PartnerTransactionNumber>" + partnerNumber + "</PartnerTransactionNumber><AmountTransaction>25.00</AmountTransaction>" +
                 "<Alteria2PayAbortUrl>http://shop.example/abort</Alteria2PayAbortUrl><Alteria2PayFailureUrl>http://shop.example/fail</Alteria2PayFailureUrl>" +
-                "<Alteria2PaySuccessUrl>http://shop.example/ok</Alteria2PaySuccessUrl><TransactionDetails>Order 7</TransactionDetails>", "InternalTransactionNumber");
+                "<Alteria2PaySuccessUrl>http://shop.example/ok</Alteria2PaySuccessUrl><TransactionDetails>Order 7</TransactionDetails>"), "InternalTransactionNumber");
             string tid = RetailTests.Sql("SELECT transaction_id FROM transaction WHERE transaction_number='" + number + "'");
             Assert.Contains("window.top.location.href = 'http://shop.example/ok'", QtPay("partner", "QTpartner", tid, "2500"));
-            Assert.Equal("Completed", Partner("Alteria2PayTransactionQuery", "<PartnerTransactionNumber>" + partnerNumber + "</PartnerTransactionNumber>", "TransactionStatusCode"));
+            Assert.Equal("Completed", CoreTests.V(CoreTests.Ok("Alteria2PayTransactionQuery", "<PartnerTransactionNumber>" + partnerNumber + "</PartnerTransactionNumber>"), "TransactionStatusCode"));
         }
 
         [Fact]
@@ -106,12 +95,18 @@ namespace Alteria.Tests
             Assert.Equal("Failed", Status("SOFORTFAIL"));
         }
 
+        /// <summary>Pays the transaction numbered at the PayPal stand-in, which returns to the Norleren PayPal page.</summary>
+        internal static void PayPal(string number, string amount)
+        {
+            var paid = new HttpClient().GetAsync("http://127.0.0.1:8095/cgi-bin/webscr?cmd=_xclick&custom=" + number + "&amount=" + amount + "&currency_code=GBP&return=" +
+                Uri.EscapeDataString(Site + "connect/norleren/paypal/Notify.aspx")).Result;
+            Assert.True(paid.IsSuccessStatusCode, paid.ToString());
+        }
+
         [Fact]
         public void PayPalReturnIsVerifiedWithPdt()
         {
-            var paid = new HttpClient().GetAsync("http://127.0.0.1:8095/cgi-bin/webscr?cmd=_xclick&custom=PGPAYPAL&amount=50.00&currency_code=GBP&return=" +
-                Uri.EscapeDataString(Site + "connect/norleren/paypal/Notify.aspx")).Result;
-            Assert.True(paid.IsSuccessStatusCode, paid.ToString());
+            PayPal("PGPAYPAL", "50.00");
             Assert.Equal("Initialised", Status("PAYPAL"));
             Assert.Equal(HttpStatusCode.InternalServerError, Send("connect/norleren/paypal/Notify.aspx?tx=UNKNOWN").StatusCode);
         }

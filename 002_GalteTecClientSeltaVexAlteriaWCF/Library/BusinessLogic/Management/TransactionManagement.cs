@@ -52,7 +52,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.BusinessLogic.Management
                 ApiTransactionKey = r["api_transaction_key"] as string, AccountHolderId = r["account_holder_id"] as string, ActualCurrencyId = r["actual_currency_id"] as string,
                 Value = (decimal)r["value"], PaymentModeId = r["payment_mode_id"] as string, PaymentStatusId = r["payment_status_id"] as string,
                 PaymentReference = r["payment_reference"] as string, SenderEmailAddress = r["sender_email_address"] as string,
-                AmountTransaction = (decimal)r["amount_transaction"], UKashVoucherValue = r["amount_transaction"] as decimal?, Alteria2PaySuccessUrl = r["alteria2pay_success_url"] as string,
+                AmountTransaction = (decimal)r["amount_transaction"], Alteria2PaySuccessUrl = r["alteria2pay_success_url"] as string,
                 Alteria2PayFailureUrl = r["alteria2pay_failure_url"] as string
             };
         }

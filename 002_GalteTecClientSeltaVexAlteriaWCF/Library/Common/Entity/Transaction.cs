@@ -20,7 +20,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.Common.Entity
         public string SenderEmailAddress { get; set; }
         /// <summary>The amount the transaction charges (amount_transaction); the Quickteller page reads it as UKashVoucherValue.</summary>
         public decimal AmountTransaction { get; set; }
-        public decimal? UKashVoucherValue { get; set; }
+        public decimal? UKashVoucherValue { get { return AmountTransaction; } }
         public string Alteria2PaySuccessUrl { get; set; }
         public string Alteria2PayFailureUrl { get; set; }
 
