@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml.Linq;
 using GalteTec.Client.SeltaVex.Alteria.Library.Common.ApiEntity;
 using GalteTec.Client.SeltaVex.Alteria.Library.Common.Entity;
@@ -35,11 +36,13 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             else
                 request.ApiForexTransaction.SourceModeCode = CommonLogic.TryGetElementValue(xDoc, "SourceModeCode");
 
-
+            decimal amountTransaction;
             if (string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "AmountTransaction")))
                 throw CommonLogic.ErrorHandler(CommonLogic.ErrorType.MISSINGPARAMETER, "AmountTransaction");
+            else if (!decimal.TryParse(CommonLogic.TryGetElementValue(xDoc, "AmountTransaction"), NumberStyles.Number, CultureInfo.InvariantCulture, out amountTransaction))
+                throw CommonLogic.ErrorHandler(CommonLogic.ErrorType.MISSINGPARAMETER, "AmountTransaction");
             else
-                request.ApiForexTransaction.AmountTransaction = decimal.Parse(CommonLogic.TryGetElementValue(xDoc, "AmountTransaction"));
+                request.ApiForexTransaction.AmountTransaction = amountTransaction;
 
             return BusinessApiManager.ForexTransactionCalculateRate(request);
         }
@@ -68,11 +71,13 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             else
                 request.ApiForexTransaction.SourceModeCode = CommonLogic.TryGetElementValue(xDoc, "SourceModeCode");
 
-
+            decimal amountTransaction;
             if (string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "AmountTransaction")))
                 throw CommonLogic.ErrorHandler(CommonLogic.ErrorType.MISSINGPARAMETER, "AmountTransaction");
+            else if (!decimal.TryParse(CommonLogic.TryGetElementValue(xDoc, "AmountTransaction"), NumberStyles.Number, CultureInfo.InvariantCulture, out amountTransaction))
+                throw CommonLogic.ErrorHandler(CommonLogic.ErrorType.MISSINGPARAMETER, "AmountTransaction");
             else
-                request.ApiForexTransaction.AmountTransaction = decimal.Parse(CommonLogic.TryGetElementValue(xDoc, "AmountTransaction"));
+                request.ApiForexTransaction.AmountTransaction = amountTransaction;
 
 
             if (string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "PartnerTransactionNumber")))
@@ -147,7 +152,14 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             {
                 request.ApiForexTransaction.TransactionFiles = new List<ForexTransactionFile>();
                 ForexTransactionFile _file = new ForexTransactionFile();
-                _file.FileArray = Convert.FromBase64String(CommonLogic.TryGetElementValue(xDoc, "File"));
+                try
+                {
+                    _file.FileArray = Convert.FromBase64String(CommonLogic.TryGetElementValue(xDoc, "File"));
+                }
+                catch (FormatException)
+                {
+                    throw CommonLogic.ErrorHandler(CommonLogic.ErrorType.MISSINGPARAMETER, "File");
+                }
                 request.ApiForexTransaction.TransactionFiles.Add(_file);
             }
               
