@@ -77,7 +77,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             }
             catch (Exception)
             {
-                return null;
+                throw;
             }
         }
 
