@@ -69,7 +69,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
         internal static ApiResponse MtoTransactionCreate(XDocument xDoc, ApiRequest request)
         {
 
-            LogIt("MtoTransactionCreate: " + xDoc.ToString());
+            LogIt("MtoTransactionCreate: Mtn=" + CommonLogic.TryGetElementValue(xDoc, "Mtn", null));
 
             // Replaces any transaction already on the request, so values set by an earlier caller
             // are lost.
@@ -582,7 +582,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
         /// </summary>
         internal static ApiResponse MtoTransactionAddFile(XDocument xDoc, ApiRequest request)
         {
-            LogIt("MtoTransactionAddFile: " + xDoc.ToString());
+            LogIt("MtoTransactionAddFile: Mtn=" + CommonLogic.TryGetElementValue(xDoc, "Mtn", null));
             request.MtoTransaction = new ApiMtoTransaction();
 
             #region Mtn
@@ -694,7 +694,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
         /// </summary>
         internal static ApiResponse MtoBankAccountValidate(XDocument xDoc, ApiRequest request)
         {
-            LogIt("MtoBankAccountValidate: " + xDoc.ToString());
+            LogIt("MtoBankAccountValidate");
 
             // A fresh transaction object holds just these two fields, and every other property
             // keeps its default.
