@@ -372,11 +372,11 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
                 request.ApiTransactionCalculate.ToCurrencyISO3 = CommonLogic.TryGetElementValue(xDoc, "tocurrencyiso3", null).Trim();
 
                 if (string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "Amount", null))) { throw CommonLogic.RetailErrorHandler(CommonLogic.ErrorType.MISSINGPARAMETER, "Amount"); }
-                // decimal.Parse uses the server's current culture, so "1,000.50" parses or fails
-                // depending on the server's culture settings. Text that isn't a number throws
+                // decimal.Parse uses the invariant culture, so a dot is always the decimal mark
+                // whatever the server's culture settings. Text that isn't a number throws
                 // FormatException, and a value too large throws OverflowException. Both fall to
                 // the general catch and come back as EXCEPTION, not MISSINGPARAMETER.
-                request.ApiTransactionCalculate.Value = decimal.Parse(CommonLogic.TryGetElementValue(xDoc, "Amount", null).Trim());
+                request.ApiTransactionCalculate.Value = decimal.Parse(CommonLogic.TryGetElementValue(xDoc, "Amount", null).Trim(), System.Globalization.CultureInfo.InvariantCulture);
 
                 if (string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "Direction", null))) { throw CommonLogic.RetailErrorHandler(CommonLogic.ErrorType.MISSINGPARAMETER, "Direction"); }
                 request.ApiTransactionCalculate.Direction = CommonLogic.TryGetElementValue(xDoc, "Direction", null).Trim();
