@@ -2,6 +2,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
 {
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using System.Linq;
     using System.ServiceModel.Web;
     using System.Web;
@@ -43,9 +44,9 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
                     tokenElement.Value = "***";
                 }
 
-                // The whole request is logged apart from the token, so account numbers, identity
-                // numbers and the base64 document content are all written to the log.
-                LogIt("RetailTransactionSubmit: " + logDoc.ToString());
+                // Only the element names of the request are logged, so account numbers, identity
+                // numbers and the base64 document content are not written to the log.
+                LogIt("RetailTransactionSubmit: " + string.Join(",", logDoc.Descendants().Select(e => e.Name.LocalName)));
                 // A fresh user replaces whatever the caller set on the request, so only the values
                 // read from the XML are used.
                 request.User = new ApiRetailUser();
@@ -128,11 +129,11 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
                 { throw CommonLogic.RetailErrorHandler(CommonLogic.ErrorType.MISSINGPARAMETER, "Amount"); }
                 else
                 {
-                    // decimal.Parse uses the current culture and throws on text that is not a
-                    // number, for example "12,50" where the culture expects a point. Such a
+                    // decimal.Parse uses the invariant culture, so the point is the decimal
+                    // separator, and throws on text that is not a number. Such a
                     // failure is not a MISSINGPARAMETER fault: the general catch returns FAIL with
                     // the parse exception message.
-                    request.ApiTransaction.Value = decimal.Parse(CommonLogic.TryGetElementValue(xDoc, "Amount").Trim());
+                    request.ApiTransaction.Value = decimal.Parse(CommonLogic.TryGetElementValue(xDoc, "Amount").Trim(), CultureInfo.InvariantCulture);
                 }
 
                 if (string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "Direction")))
@@ -428,7 +429,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
                         // exact case, while the check above goes through the helper, so the two
                         // lookups may disagree about which element they find.
                         XElement stDoc = xDoc.Descendants("docs").FirstOrDefault();
-                        LogIt("Transaction submit KYC XML: " + stDoc.ToString());
+                        LogIt("Transaction submit KYC XML: " + stDoc.Elements().Count() + " document(s)");
 
                         // Each direct child of docs is one document. Child element names are not
                         // checked.
