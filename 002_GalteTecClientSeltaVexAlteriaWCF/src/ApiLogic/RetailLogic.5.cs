@@ -223,11 +223,19 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
 				HttpContext.Current.Response.Redirect(AppSettingNorlerenUrl + "send/status?tnxref=" + validationId + "&status=" + TransactionStatus.Success.ToString());
 
 			}
+			catch (System.Threading.ThreadAbortException)
+			{
+				throw;
+			}
 			catch (WebFaultException<RetailApiResponse> ex)
 			{
+				LogIt("RetailCardTransactionSuccess ERROR: " + validationId + " " + ex.Message);
+				HttpContext.Current.Response.Redirect(AppSettingNorlerenUrl + "send/status?tnxref=" + validationId + "&status=" + TransactionStatus.Failed.ToString());
 			}
 			catch (Exception ex)
 			{
+				LogIt("RetailCardTransactionSuccess ERROR: " + validationId + " " + ex.Message);
+				HttpContext.Current.Response.Redirect(AppSettingNorlerenUrl + "send/status?tnxref=" + validationId + "&status=" + TransactionStatus.Failed.ToString());
 			}
 		}
 
