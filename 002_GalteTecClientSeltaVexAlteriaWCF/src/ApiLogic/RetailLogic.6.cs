@@ -103,7 +103,10 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
                                 streamWriter.Close();
                                 LogIt("Reconcile Request Payload: " + RecRequest.ToString());
 
-                                string response = new StreamReader(httpWebRequest.GetResponse().GetResponseStream()).ReadToEnd();
+                                string response;
+                                using (WebResponse webResponse = httpWebRequest.GetResponse())
+                                using (StreamReader responseReader = new StreamReader(webResponse.GetResponseStream()))
+                                    response = responseReader.ReadToEnd();
                                 LogIt("Reconcile Response: " + response);
 
                                 XDocument ReconciOutput = XDocument.Parse(response);
@@ -156,7 +159,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
                                         var zip_code = ReconciOutput.Descendants("zip_code").Select(xEle => xEle).FirstOrDefault();
                                         if (zip_code != null) paymentInformation += zip_code.Value + ", ";
 
-                                        if (user.AddressPostcode.Trim().Replace(" ", "").ToLower() != zip_code.Value.Trim().Replace(" ", "").ToLower())
+                                        if (zip_code == null || user.AddressPostcode == null || user.AddressPostcode.Trim().Replace(" ", "").ToLower() != zip_code.Value.Trim().Replace(" ", "").ToLower())
                                         {
                                             transaction.IsPostcodeCheckPassed = false;
 
@@ -299,14 +302,15 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
                         }
                         catch (Exception ex)
                         {
-
+                            LogIt("RetailCardTransactionNotifyOld processing error: " + ex.Message);
+                            ExceptionHandler.ProcessException(ex);
                         }
                     
                 }
 
                 notification_echo ne = new notification_echo();
                 ne.wpf_unique_id = uniqueID;
-                return null;
+                return ne;
             }
             catch (Exception ex)
             {
