@@ -309,14 +309,14 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
 
                 return notification_Echo;
             }
-            catch (WebFaultException<GalteTec.Client.SeltaVex.Alteria.Library.Common.ApiEntity.RetailApiResponse>)
+            catch (WebFaultException<GalteTec.Client.SeltaVex.Alteria.Library.Common.ApiEntity.RetailApiResponse> ex)
             {
-
+                LogIt("RetailCardTransactionNotify failed: " + wpf_transaction_id + " " + ex.ToString());
                 return null;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                LogIt("RetailCardTransactionNotify failed: " + wpf_transaction_id + " " + ex.ToString());
                 return null;
             }
         }
