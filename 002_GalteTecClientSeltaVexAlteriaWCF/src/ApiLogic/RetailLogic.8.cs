@@ -67,14 +67,23 @@ LogIt("notificaction  Response: transaction id  " + wpf_transaction_id);
                         body.Append("<unique_id>" + wpf_unique_id + "</unique_id>");
                         body.Append("</wpf_reconcile>");
 
-                        writer.WriteLine(body.ToString());
-                        writer.Close();
+                        try
+                        {
+                            writer.WriteLine(body.ToString());
+                        }
+                        finally
+                        {
+                            writer.Close();
+                        }
                         
                         LogIt("Reconcile Request Payload: " + body.ToString());
 
-                        WebResponse response = request.GetResponse();
-                        StreamReader reader = new StreamReader(response.GetResponseStream());
-                        String x = reader.ReadToEnd();
+                        String x;
+                        using (WebResponse response = request.GetResponse())
+                        using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+                        {
+                            x = reader.ReadToEnd();
+                        }
 
 
 
@@ -132,7 +141,7 @@ LogIt("notificaction  Response: transaction id  " + wpf_transaction_id);
                                 if (ele != null)
                                     PostCode += ele.Value + ", ";
 
-                                if (user.AddressPostcode.Trim().Replace(" ", "").ToLower() != ele.Value.Trim().Replace(" ", "").ToLower())
+                                if (ele == null || user.AddressPostcode == null || user.AddressPostcode.Trim().Replace(" ", "").ToLower() != ele.Value.Trim().Replace(" ", "").ToLower())
                                 {
                                     Transaction.IsPostcodeCheckPassed = false;
                                     try
@@ -227,7 +236,7 @@ LogIt("notificaction  Response: transaction id  " + wpf_transaction_id);
                                 {
                                     try
                                     { TransactionManagement.UpdateTransactionTunAccountClosingBalance(Transaction.TransactionId); }
-                                    catch { }
+                                    catch (Exception ex) { ExceptionHandler.ProcessException(ex); }
                                 }
                                  
                             }
@@ -275,8 +284,9 @@ LogIt("notificaction  Response: transaction id  " + wpf_transaction_id);
             {
                 return null;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ExceptionHandler.ProcessException(ex);
                 return null;
             }
             return null;
