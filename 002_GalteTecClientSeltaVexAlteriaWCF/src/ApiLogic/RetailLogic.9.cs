@@ -44,8 +44,12 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
                 sw.Close();
                 LogIt("Emerchant Reconcile: " + sb.ToString());
 
-                System.Net.WebResponse resp = req.GetResponse();
-                string eMerchantReponse = new System.IO.StreamReader(resp.GetResponseStream()).ReadToEnd();
+                string eMerchantReponse;
+                using (System.Net.WebResponse resp = req.GetResponse())
+                using (System.IO.StreamReader respReader = new System.IO.StreamReader(resp.GetResponseStream()))
+                {
+                    eMerchantReponse = respReader.ReadToEnd();
+                }
                 LogIt(eMerchantReponse);
                 XDocument xDocRecocnileResponse = XDocument.Parse(eMerchantReponse);
                 Library.Common.Entity.TransactionHistory th = new Library.Common.Entity.TransactionHistory();
@@ -106,7 +110,8 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
                     {
                         sPaymentDetails = sPaymentDetails + eMerchantResponseValue.Value + ", ";
                     }
-                    if (accountHolder.AddressPostcode.Trim().Replace(" ", "").ToLower() != eMerchantResponseValue.Value.Trim().Replace(" ", "").ToLower())
+                    if (eMerchantResponseValue == null || accountHolder.AddressPostcode == null ||
+                        accountHolder.AddressPostcode.Trim().Replace(" ", "").ToLower() != eMerchantResponseValue.Value.Trim().Replace(" ", "").ToLower())
                     {
                         tunTransaction.IsPostcodeCheckPassed = false;
                         try
@@ -214,7 +219,10 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
                         {
                             TransactionManagement.UpdateTransactionTunAccountClosingBalance(tunTransaction.TransactionId);
                         }
-                        catch { }
+                        catch (System.Exception ex)
+                        {
+                            ExceptionHandler.ProcessException(ex);
+                        }
                     }
                 }
                 else if (eMerchantResponseStatus.Value == "timeout" || eMerchantResponseStatus.Value == "pending")
