@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Globalization;
 using System.IO;
 using System.Xml.Linq;
 using GalteTec.Client.SeltaVex.Alteria.Library.Common;
@@ -66,9 +67,9 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             {
                 throw (CommonLogic.ErrorHandler(CommonLogic.ErrorType.MISSINGPARAMETER, "RecipientDob"));
             }
-           // DateTime.Parse uses the server's current culture, so a value like 03/04/1990 can read
-           // as March or April depending on locale, and unparseable text throws FormatException.
-           request.SpaTransaction.RecipientDob = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "RecipientDob"));
+           // DateTime.Parse reads the value day before month whatever the server's locale, so 03/04/1990
+           // is always 3 April, and unparseable text throws FormatException.
+           request.SpaTransaction.RecipientDob = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "RecipientDob"), CultureInfo.GetCultureInfo("en-GB"));
             if (string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "RecipientIDDocumentCountryCodeISO")))
             {
                 throw (CommonLogic.ErrorHandler(CommonLogic.ErrorType.MISSINGPARAMETER, "RecipientIDDocumentCountryCodeISO"));
