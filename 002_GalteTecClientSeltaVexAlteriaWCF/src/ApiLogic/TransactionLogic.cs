@@ -86,9 +86,9 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             request.ApiTransaction.SenderCurrencyCode = CommonLogic.TryGetElementValue(xDoc, "SenderCurrencyCode");
             request.ApiTransaction.SenderCountryCode = CommonLogic.TryGetElementValue(xDoc, "SenderCountryCode");
             // An absent element gives 0. Only a missing element counts as absent here: an empty
-            // element is passed to Convert.ToInt32, which turns an empty string into 0, and a
-            // value with a fraction such as "12.5" throws FormatException.
-            request.ApiTransaction.AmountTransaction = CommonLogic.TryGetElementValue(xDoc, "AmountTransaction") == null ? 0 : Convert.ToInt32(CommonLogic.TryGetElementValue(xDoc, "AmountTransaction"));
+            // element is passed to Convert.ToDecimal, which parses it under the current thread
+            // culture, the same as the other methods.
+            request.ApiTransaction.AmountTransaction = CommonLogic.TryGetElementValue(xDoc, "AmountTransaction") == null ? 0 : Convert.ToDecimal(CommonLogic.TryGetElementValue(xDoc, "AmountTransaction"));
 
             //perform the work
             ApiResponse response = BusinessApiManager.TransactionCalculateRate(request);
