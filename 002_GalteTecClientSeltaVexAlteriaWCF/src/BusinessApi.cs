@@ -69,7 +69,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness
             {
                 // The known body read prefix is stripped so the caller sees only the parser's own
                 // message.
-                throw ApiLogic.CommonLogic.ErrorHandler(ApiLogic.CommonLogic.ErrorType.STREAMERROR, stream.Replace("... Error reading body: System.Xml.XmlException: ", ""));
+                throw ApiLogic.CommonLogic.ErrorHandler(ApiLogic.CommonLogic.ErrorType.STREAMERROR, stream.Contains("... Error reading body: System.Xml.XmlException: ") ? stream.Replace("... Error reading body: System.Xml.XmlException: ", "") : xmle.Message);
             } catch (System.FormatException fe)
             {
                 throw ApiLogic.CommonLogic.ErrorHandler(ApiLogic.CommonLogic.ErrorType.STREAMERROR, fe.Message);
