@@ -86,7 +86,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.CC
                     writer.Close();
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { ExceptionHandler.ProcessException(ex); }
         }
 
     }
