@@ -112,7 +112,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.MamaMoney
                     writer.Close();
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception) { throw; }
         }
     }
 } //end of namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.MamaMoney
