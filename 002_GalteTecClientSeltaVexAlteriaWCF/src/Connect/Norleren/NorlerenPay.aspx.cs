@@ -212,7 +212,8 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.Norleren
                 {
                     redirect = AppSettingNorlerenUrl + @"send/status?tnx=" + cardTransactionData.ValidationId + @"&status=COMPFAILED";
                 }
-                Response.Redirect(redirect);
+                if (!string.IsNullOrEmpty(redirect))
+                    Response.Redirect(redirect);
                 btnFail.Visible = true;
             }
         }
@@ -245,6 +246,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.Norleren
             catch (Exception ex)
             {
                 ShowError(ex.Message);
+                return;
             }
             Response.Redirect(AppSettingNorlerenNewUrl + "send/status?tnxref=" + txnNo + "&status=" + TransactionStatus.Success);
         }
@@ -301,7 +303,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.Norleren
                 sb.Append(@"<transaction_id>" + (string.IsNullOrEmpty(validationId) ? tunTransactionNo : validationId) + @"</transaction_id>");
                 sb.Append(@"<amount>" + ((int)(amount * 100)).ToString() + @"</amount>");
                 sb.Append(@"<currency>" + currency + @"</currency>");
-                sb.Append(@"<customer_email>" + user.EmailAddress + "</customer_email>");
+                sb.Append(@"<customer_email>" + System.Security.SecurityElement.Escape(user.EmailAddress) + "</customer_email>");
                 if (string.IsNullOrEmpty(validationId))
                 {
                     sb.Append(@"<notification_url>" + EMerchantPayNotificationUrl.Replace("RetailCardTransactionNotify", "RetailCardTransactionEmerchantNotify") + @"</notification_url>");
@@ -327,11 +329,11 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.Norleren
                 sb.Append(@"<description>Payment for TransactionData: " + validationId + @"</description>");
                 sb.Append(@" <transaction_types><transaction_type name=""sale3d""></transaction_type> </transaction_types>");
                 sb.Append(@"<billing_address>");
-                sb.Append(@"<first_name>" + user.FirstName + @"</first_name>");
-                sb.Append(@"<last_name>" + user.LastName + @"</last_name>");
-                sb.Append(@"<address1>" + user.AddressLine1 + @"</address1>");
-                sb.Append(@"<zip_code>" + user.AddressPostcode + @"</zip_code>");
-                sb.Append(@"<city>" + user.AddressCity + @"</city>");
+                sb.Append(@"<first_name>" + System.Security.SecurityElement.Escape(user.FirstName) + @"</first_name>");
+                sb.Append(@"<last_name>" + System.Security.SecurityElement.Escape(user.LastName) + @"</last_name>");
+                sb.Append(@"<address1>" + System.Security.SecurityElement.Escape(user.AddressLine1) + @"</address1>");
+                sb.Append(@"<zip_code>" + System.Security.SecurityElement.Escape(user.AddressPostcode) + @"</zip_code>");
+                sb.Append(@"<city>" + System.Security.SecurityElement.Escape(user.AddressCity) + @"</city>");
                 sb.Append(@"<country>GB</country>");
                 sb.Append(@"</billing_address>");
                 sb.Append(@"</wpf_payment>");
@@ -345,7 +347,10 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.Norleren
                 EMerchantPayLogIt(sb.ToString());
 
                 //Response data
-                var responseData = new StreamReader(client.GetResponse().GetResponseStream()).ReadToEnd();
+                string responseData;
+                using (var response = client.GetResponse())
+                using (var responseReader = new StreamReader(response.GetResponseStream()))
+                    responseData = responseReader.ReadToEnd();
                 EMerchantPayLogIt(responseData);
 
                 var doc = XDocument.Parse(responseData);
@@ -396,10 +401,11 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.Norleren
             {
                 PayStackPayLogIt("DoPayStackInitialize: " + transaction.TransactionNumber);
                 System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
+                System.Net.ServicePointManager.ServerCertificateValidationCallback -= new System.Net.Security.RemoteCertificateValidationCallback(CustomXertificateValidation);
                 System.Net.ServicePointManager.ServerCertificateValidationCallback += new System.Net.Security.RemoteCertificateValidationCallback(CustomXertificateValidation);
 
-                string post_Data = "email=" + transaction.SenderEmailAddress + "&amount=" + ((int)(transaction.Value * decimal.Parse("100"))).ToString() +
-                    "&currency=NGN&ref=" + transaction.TransactionNumber + "&callback_url=" + ConfigurationManager.AppSettings["NorlerenUrl"] + @"send/payment-notify-paystack?transactionId=" + transaction.TransactionNumber;
+                string post_Data = "email=" + HttpUtility.UrlEncode(transaction.SenderEmailAddress) + "&amount=" + ((int)(transaction.Value * decimal.Parse("100"))).ToString() +
+                    "&currency=NGN&ref=" + HttpUtility.UrlEncode(transaction.TransactionNumber) + "&callback_url=" + HttpUtility.UrlEncode(ConfigurationManager.AppSettings["NorlerenUrl"] + @"send/payment-notify-paystack?transactionId=" + transaction.TransactionNumber);
                 HttpWebRequest httpWReq = ((HttpWebRequest)WebRequest.Create(payStackInitializeUrl));
                 httpWReq.Headers["Authorization"] = "Bearer " + payStackPrivateKey;
                 httpWReq.ContentLength = post_Data.Length;
@@ -434,7 +440,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.Norleren
         {
             try
             {
-                using (FileStream f = new FileStream(EMerchantPayLogFilePath + "NORLEREN" + DateTime.Today.ToString("yyyyMMdd") + ".txt", FileMode.OpenOrCreate, FileAccess.Write))
+                using (FileStream f = new FileStream(PayStackPayLogFilePath + "NORLEREN" + DateTime.Today.ToString("yyyyMMdd") + ".txt", FileMode.OpenOrCreate, FileAccess.Write))
                 {
                     StreamWriter m_streamWriter = new StreamWriter(f);
                     m_streamWriter.BaseStream.Seek(0, SeekOrigin.End);
