@@ -159,7 +159,10 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.Qt
 
             //if all ok send client back to site
             LogIt("redirectUrl:" + redirectUrl);
-            ScriptManager.RegisterClientScriptBlock(this, GetType(), "SCRIPT", "window.top.location.href = '" + redirectUrl + "';", true);
+            if (!string.IsNullOrEmpty(redirectUrl))
+            {
+                ScriptManager.RegisterClientScriptBlock(this, GetType(), "SCRIPT", "window.top.location.href = '" + redirectUrl + "';", true);
+            }
         }
 
         private static void LogIt(string message)
