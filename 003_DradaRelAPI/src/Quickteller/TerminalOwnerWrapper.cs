@@ -38,15 +38,17 @@ namespace DradaRel.API.Quickteller
             string authenticationToken = SecurityHelper.GetAuthorizationToken(clientId);
 
 
-            System.Net.WebClient webClient = new System.Net.WebClient();
+            string response;
+            using (System.Net.WebClient webClient = new System.Net.WebClient())
+            {
+                webClient.Headers.Add("Authorization", string.Format("InterswitchAuth {0}", authenticationToken));
+                webClient.Headers.Add("signature", signature);
+                webClient.Headers.Add("timestamp", timeDiff.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                webClient.Headers.Add("nonce", nonce);
 
-            webClient.Headers.Add("Authorization", string.Format("InterswitchAuth {0}", authenticationToken));
-            webClient.Headers.Add("signature", signature);
-            webClient.Headers.Add("timestamp", timeDiff.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            webClient.Headers.Add("nonce", nonce);
-
-            // Throws WebException on a non-success status; the WebClient is never disposed.
-            string response = webClient.DownloadString(url);
+                // Throws WebException on a non-success status; the WebClient is disposed either way.
+                response = webClient.DownloadString(url);
+            }
 
             var deserializer = new System.Web.Script.Serialization.JavaScriptSerializer();
             // JSON keys must match the property names; fields that are missing stay null.
