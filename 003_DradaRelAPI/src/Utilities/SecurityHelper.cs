@@ -34,9 +34,8 @@ namespace DradaRel.API.Utilities
 
             foreach (string s in data)
             {
-                // Each element goes through AppendFormat as a format string, so a value holding
-                // '{' or '}' can throw FormatException.
-                dataBuilder.AppendFormat(s + "&");
+                // Each element is appended as literal text, followed by '&'.
+                dataBuilder.Append(s).Append("&");
             }
 
             // Trim drops all outer '&', including any that belong to the first or last value.
