@@ -27,7 +27,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
 			{
 				XDocument logDoc = new XDocument(xDoc);
 				logDoc.Descendants("SessionToken").Remove();
-				LogIt("RetailCallEmerchantPay: " + logDoc.ToString());
+				LogIt("RetailCallEmerchantPay: " + string.Join(",", logDoc.Descendants().Select(e => e.Name.LocalName)));
 				RetailApiResponse response = null;
 
 
@@ -70,7 +70,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
 
 				if (string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "Amount", null)))
 					throw CommonLogic.RetailErrorHandler(CommonLogic.ErrorType.MISSINGPARAMETER, "Amount");
-				request.ApiTransaction.Value = decimal.Parse(CommonLogic.TryGetElementValue(xDoc, "Amount", null).Trim());
+				request.ApiTransaction.Value = decimal.Parse(CommonLogic.TryGetElementValue(xDoc, "Amount", null).Trim(), System.Globalization.CultureInfo.InvariantCulture);
 
 				if (string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "Direction", null)))
 					throw CommonLogic.RetailErrorHandler(CommonLogic.ErrorType.MISSINGPARAMETER, "Direction");
@@ -176,7 +176,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
 					if (!string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "docs", null)))
 					{
 						XElement node = xDoc.Descendants("docs").FirstOrDefault();
-						LogIt("Transaction submit KYC XML: " + node.ToString());
+						LogIt("Transaction submit KYC XML: " + node.Elements().Count() + " document(s)");
 						foreach (XElement docnode in node.Elements())
 						{
 							ApiRetailUserDocument doc = new ApiRetailUserDocument();
