@@ -257,8 +257,9 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
                                             {
                                                 TransactionManagement.UpdateTransactionTunAccountClosingBalance(transaction.TransactionId);
                                             }
-                                            catch
+                                            catch (Exception ex)
                                             {
+                                                ExceptionHandler.ProcessException(ex);
                                             }
                                         }
                                     }
