@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Configuration;
+using System.Globalization;
 using System.IO;
 using System.Xml.Linq;
 using GalteTec.Client.SeltaVex.Alteria.Library;
@@ -106,10 +107,10 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             #region BeneficiaryDob
             if (!String.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "BeneficiaryDob", null)))
             {
-                // DateTime.Parse uses the current culture, so the accepted date format follows the
-                // server's regional settings. Text that does not parse throws FormatException
+                // DateTime.Parse reads the day before the month (en-GB) whatever the
+                // server's culture, so 03/04/1990 is 3 April. Text that does not parse throws FormatException
                 // rather than the MISSINGPARAMETER error used for absent fields.
-                request.MtoTransaction.BeneficiaryDob = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "BeneficiaryDob", null));
+                request.MtoTransaction.BeneficiaryDob = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "BeneficiaryDob", null), CultureInfo.GetCultureInfo("en-GB"));
             }
             #endregion
 
@@ -141,14 +142,14 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             #region BeneficiaryIDDocumentDeliveryDate
             if (!String.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "BeneficiaryIDDocumentDeliveryDate", null)))
             {
-                request.MtoTransaction.BeneficiaryIDDocumentDeliveryDate = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "BeneficiaryIDDocumentDeliveryDate", null));
+                request.MtoTransaction.BeneficiaryIDDocumentDeliveryDate = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "BeneficiaryIDDocumentDeliveryDate", null), CultureInfo.GetCultureInfo("en-GB"));
             }
             #endregion
 
             #region BeneficiaryIDDocumentExpirationDate
             if (!String.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "BeneficiaryIDDocumentExpirationDate", null)))
             {
-                request.MtoTransaction.BeneficiaryIDDocumentExpirationDate = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "BeneficiaryIDDocumentExpirationDate", null));
+                request.MtoTransaction.BeneficiaryIDDocumentExpirationDate = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "BeneficiaryIDDocumentExpirationDate", null), CultureInfo.GetCultureInfo("en-GB"));
             }
             #endregion
 
@@ -202,10 +203,10 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             }
             else
             {
-                // CreationDate is required and parsed the same culture-dependent way as the
+                // CreationDate is required and parsed the same day-before-month way as the
                 // optional dates, so a present but unparseable value fails with FormatException,
                 // not a missing-parameter error.
-                request.MtoTransaction.CreationDate = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "CreationDate", null));
+                request.MtoTransaction.CreationDate = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "CreationDate", null), CultureInfo.GetCultureInfo("en-GB"));
             }
             #endregion
 
@@ -310,7 +311,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             #region SenderDob
             if (!String.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "SenderDob", null)))
             {
-                request.MtoTransaction.SenderDob = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "SenderDob", null));
+                request.MtoTransaction.SenderDob = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "SenderDob", null), CultureInfo.GetCultureInfo("en-GB"));
             }
             #endregion
 
@@ -342,14 +343,14 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             #region SenderIDDocumentDeliveryDate
             if (!String.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "SenderIDDocumentDeliveryDate", null)))
             {
-                request.MtoTransaction.SenderIDDocumentDeliveryDate = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "SenderIDDocumentDeliveryDate", null));
+                request.MtoTransaction.SenderIDDocumentDeliveryDate = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "SenderIDDocumentDeliveryDate", null), CultureInfo.GetCultureInfo("en-GB"));
             }
             #endregion
 
             #region SenderIDDocumentExpirationDate
             if (!String.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "SenderIDDocumentExpirationDate", null)))
             {
-                request.MtoTransaction.SenderIDDocumentExpirationDate = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "SenderIDDocumentExpirationDate", null));
+                request.MtoTransaction.SenderIDDocumentExpirationDate = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "SenderIDDocumentExpirationDate", null), CultureInfo.GetCultureInfo("en-GB"));
             }
             #endregion
 
@@ -657,9 +658,9 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
                 // optional
                 if (!String.IsNullOrEmpty(CommonLogic.TryGetElementValue(techDoc, "DateExpire", null)))
                 {
-                    // Uses the same culture-dependent DateTime.Parse, so a present but unparseable
+                    // Uses the same day-before-month DateTime.Parse, so a present but unparseable
                     // date throws FormatException.
-                    tech.DateExpire = DateTime.Parse(CommonLogic.TryGetElementValue(techDoc, "DateExpire", null));
+                    tech.DateExpire = DateTime.Parse(CommonLogic.TryGetElementValue(techDoc, "DateExpire", null), CultureInfo.GetCultureInfo("en-GB"));
                 }
                 #endregion
 

@@ -89,11 +89,11 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             // throws rather than being skipped.
             if (!string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "RecipientIDDocumentDeliveryDate")))
             {
-                request.SpaTransaction.RecipientIDDocumentDeliveryDate = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "RecipientIDDocumentDeliveryDate"));
+                request.SpaTransaction.RecipientIDDocumentDeliveryDate = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "RecipientIDDocumentDeliveryDate"), CultureInfo.GetCultureInfo("en-GB"));
             }
             if (!string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "RecipientIDDocumentExpirationDate")))
             {
-                request.SpaTransaction.RecipientIDDocumentExpirationDate = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "RecipientIDDocumentExpirationDate"));
+                request.SpaTransaction.RecipientIDDocumentExpirationDate = DateTime.Parse(CommonLogic.TryGetElementValue(xDoc, "RecipientIDDocumentExpirationDate"), CultureInfo.GetCultureInfo("en-GB"));
             }
             if (string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "PayerReference")))
             {

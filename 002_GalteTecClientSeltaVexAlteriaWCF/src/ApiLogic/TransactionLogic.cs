@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.ServiceModel.Web;
 using System.Web;
 using System.Xml.Linq;
@@ -86,9 +87,9 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             request.ApiTransaction.SenderCurrencyCode = CommonLogic.TryGetElementValue(xDoc, "SenderCurrencyCode");
             request.ApiTransaction.SenderCountryCode = CommonLogic.TryGetElementValue(xDoc, "SenderCountryCode");
             // An absent element gives 0. Only a missing element counts as absent here: an empty
-            // element is passed to Convert.ToDecimal, which parses it under the current thread
-            // culture, the same as the other methods.
-            request.ApiTransaction.AmountTransaction = CommonLogic.TryGetElementValue(xDoc, "AmountTransaction") == null ? 0 : Convert.ToDecimal(CommonLogic.TryGetElementValue(xDoc, "AmountTransaction"));
+            // element is passed to Convert.ToDecimal, which parses it with the invariant culture,
+            // the same as the other methods.
+            request.ApiTransaction.AmountTransaction = CommonLogic.TryGetElementValue(xDoc, "AmountTransaction") == null ? 0 : Convert.ToDecimal(CommonLogic.TryGetElementValue(xDoc, "AmountTransaction"), CultureInfo.InvariantCulture);
 
             //perform the work
             ApiResponse response = BusinessApiManager.TransactionCalculateRate(request);
@@ -337,16 +338,16 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
                 request.ApiTransaction.SenderAddressPostcode = CommonLogic.TryGetElementValue(xDoc, "SenderAddressPostcode");
             }
             
-            // All four amounts are required and parsed with Convert.ToDecimal under the current
-            // thread culture. A value in another format such as "1.234,50" can parse differently
-            // or throw FormatException, and that error is not a MISSINGPARAMETER error.
+            // All four amounts are required and parsed with Convert.ToDecimal under the invariant
+            // culture, so the point is the decimal separator. A value in another format such as
+            // "1.234,50" throws FormatException, and that error is not a MISSINGPARAMETER error.
             if (string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "AmountRate")))
             {
                 throw CommonLogic.ErrorHandler(CommonLogic.ErrorType.MISSINGPARAMETER, "AmountRate");
             }
             else
             {
-                request.ApiTransaction.AmountRate = Convert.ToDecimal(CommonLogic.TryGetElementValue(xDoc, "AmountRate"));
+                request.ApiTransaction.AmountRate = Convert.ToDecimal(CommonLogic.TryGetElementValue(xDoc, "AmountRate"), CultureInfo.InvariantCulture);
             }
 
             if (string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "AmountSend")))
@@ -355,7 +356,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             }
             else
             {
-                request.ApiTransaction.AmountSend = Convert.ToDecimal(CommonLogic.TryGetElementValue(xDoc, "AmountSend"));
+                request.ApiTransaction.AmountSend = Convert.ToDecimal(CommonLogic.TryGetElementValue(xDoc, "AmountSend"), CultureInfo.InvariantCulture);
             }
 
             if (string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "AmountReceive")))
@@ -364,7 +365,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             }
             else
             {
-                request.ApiTransaction.AmountReceive = Convert.ToDecimal(CommonLogic.TryGetElementValue(xDoc, "AmountReceive"));
+                request.ApiTransaction.AmountReceive = Convert.ToDecimal(CommonLogic.TryGetElementValue(xDoc, "AmountReceive"), CultureInfo.InvariantCulture);
             }
 
             if (string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "AmountTransaction")))
@@ -373,7 +374,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             }
             else
             {
-                request.ApiTransaction.AmountTransaction = Convert.ToDecimal(CommonLogic.TryGetElementValue(xDoc, "AmountTransaction"));
+                request.ApiTransaction.AmountTransaction = Convert.ToDecimal(CommonLogic.TryGetElementValue(xDoc, "AmountTransaction"), CultureInfo.InvariantCulture);
             }
 
             // The partner's own reference is required here because TransactionQuery and
@@ -660,10 +661,10 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             }
             else
             {
-                // decimal.Parse uses the current culture, the same as Convert.ToDecimal above; a
+                // decimal.Parse uses the invariant culture, the same as Convert.ToDecimal above; a
                 // malformed amount throws FormatException rather than a MISSINGPARAMETER error.
                 String amounTransaction = CommonLogic.TryGetElementValue(xDoc, "AmountTransaction");
-                request.ApiTransaction.AmountTransaction = decimal.Parse(amounTransaction);
+                request.ApiTransaction.AmountTransaction = decimal.Parse(amounTransaction, CultureInfo.InvariantCulture);
             }
 
             if (string.IsNullOrEmpty(CommonLogic.TryGetElementValue(xDoc, "Alteria2PayAbortUrl")))
