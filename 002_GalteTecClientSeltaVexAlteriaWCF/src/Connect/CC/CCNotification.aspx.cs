@@ -29,7 +29,10 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.CC
 
                 foreach (string key in Request.Headers.Keys)
                 {
-                    log += key + " [HeaderKey]: " + Request.Headers[key] + Environment.NewLine;
+                    bool isSecretHeader = string.Equals(key, "Authorization", StringComparison.OrdinalIgnoreCase)
+                        || string.Equals(key, "Proxy-Authorization", StringComparison.OrdinalIgnoreCase)
+                        || string.Equals(key, "Cookie", StringComparison.OrdinalIgnoreCase);
+                    log += key + " [HeaderKey]: " + (isSecretHeader ? "[redacted]" : Request.Headers[key]) + Environment.NewLine;
                 }
             }
             catch (Exception ex)
