@@ -113,6 +113,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Stellar
             }
             catch (Exception)
             {
+                throw;
             }
 
         }

@@ -111,6 +111,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Stellar
             }
             catch (Exception)
             {
+                throw;
             }
 
         }

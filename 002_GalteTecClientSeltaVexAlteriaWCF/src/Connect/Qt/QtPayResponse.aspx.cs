@@ -179,7 +179,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.Qt
                     writer.Close();
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { ExceptionHandler.ProcessException(ex); }
         }
     }
 } //end of namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.Qt
