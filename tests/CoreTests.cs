@@ -68,6 +68,7 @@ namespace Alteria.Tests
             Assert.Equal(1950m, decimal.Parse(V(doc, "AmountRate")));
             Assert.Equal(195000m, decimal.Parse(V(doc, "AmountReceive")));
             Assert.Equal(3.5m, decimal.Parse(V(doc, "AmountFees")));
+            Assert.Equal(24375m, decimal.Parse(V(Ok("TransactionCalculateRate", Corridor + "<AmountTransaction>12.5</AmountTransaction>"), "AmountReceive")));
         }
 
         [Fact]

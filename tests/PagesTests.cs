@@ -142,8 +142,8 @@ namespace Alteria.Tests
             string paid = page.Substring(page.LastIndexOf('/') + 1);
             Send("BusinessApi.svc/RetailCardTransactionEmerchantNotify?signature=s&wpf_transaction_id=PGEMERCHANT&wpf_status=approved&wpf_unique_id=" + paid + "&notification_type=wpf");
             Assert.Equal("PendingAdministratorApproval", Status("EMERCHANT"));
-            Text("BusinessApi.svc/RetailCardTransactionNotifyOld", new StringContent("<notification><wpf_transaction_id>PGCARDS</wpf_transaction_id><wpf_status>approved</wpf_status>" +
-                "<wpf_unique_id>" + paid + "</wpf_unique_id><payment_transaction_unique_id>p1</payment_transaction_unique_id></notification>", Encoding.UTF8, "application/xml"));
+            Assert.Contains(paid, Text("BusinessApi.svc/RetailCardTransactionNotifyOld", new StringContent("<notification><wpf_transaction_id>PGCARDS</wpf_transaction_id><wpf_status>approved</wpf_status>" +
+                "<wpf_unique_id>" + paid + "</wpf_unique_id><payment_transaction_unique_id>p1</payment_transaction_unique_id></notification>", Encoding.UTF8, "application/xml")));
             Assert.Equal("PendingReconcile", Status("CARDS"));
         }
     }

@@ -222,6 +222,7 @@ namespace Alteria.Tests
             string success = PagesTests.Location(pay[1] + GoodCard);
             Assert.Equal(Site + "RetailCardTransactionSuccess?validationId=" + pay[0] + "&status=AWAITINGPROCESSING", success);
             Assert.EndsWith("/send/status?tnxref=" + pay[0] + "&status=Success", PagesTests.Location(success));
+            Assert.EndsWith("/send/status?tnxref=NONE&status=Failed", PagesTests.Location(Site + "RetailCardTransactionSuccess?validationId=NONE&status=AWAITINGPROCESSING"));
             string id = SubmitCard(pay[0]);
             Assert.Equal("Processing/Approved", State(id));
             Assert.Contains("COMPLIANCE: Postcodes matched", Sql("SELECT GROUP_CONCAT(details) FROM transaction_history WHERE transaction_id='" + id + "'"));
