@@ -7,7 +7,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Entity { }
 namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiEntity { }
 namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Api.Account { }
 
-// Namespaces that RetailLogic.8-10 name in a using directive but take no type from.
+// Namespaces that the RetailLogic card notify, reconcile and token files name in a using directive but take no type from.
 namespace GalteTec.Client.SeltaVex.Alteria.Library.Common.NamingConvention { }
 namespace GalteTec.Client.SeltaVex.Alteria.Library.Common.CustomValidation { }
 namespace GalteTec.Client.SeltaVex.Alteria.Library.Common.Collections { }

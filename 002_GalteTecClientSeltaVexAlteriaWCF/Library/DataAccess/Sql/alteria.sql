@@ -243,7 +243,7 @@ INSERT INTO retail_postcode (postcode, address) VALUES
  ('SW1A1AA','Buckingham Palace, London'), ('EC1A1BB','1 St Martin''s Le Grand, London'), ('EC1A1BB','2 St Martin''s Le Grand, London');
 INSERT INTO retail_discount_code (code, amount) VALUES ('WELCOME', 1.00);
 
--- Card payments (RetailLogic.6-11, TransactionManagement, RetailApiManager): the pricing item and the closing balance
+-- Card payments (RetailLogic.Card*.cs and .EmerchantReconcileCall.cs, TransactionManagement, RetailApiManager): the pricing item and the closing balance
 -- of a card-paid transaction, transactions put up for the administrator's review, and retail users' eMerchantPay consumer and card tokens.
 ALTER TABLE transaction ADD COLUMN account_closing_balance DECIMAL(18,2) NULL;
 -- A card-paying account holder's own account (AccountDataProvider.TopUpAccount, TransactionManagement.ChargeAccount).
