@@ -133,7 +133,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.Library.DataAccess
             };
         }
 
-        public static CardTransactionData GetTransasctionData(string validationId)
+        public static CardTransactionData GetTransactionData(string validationId)
         {
             var data = DbHelper.Scalar("SELECT data FROM card_transaction_data WHERE validation_id = @ValidationId", "@ValidationId", validationId) as string;
             return data == null ? null : JsonConvert.DeserializeObject<CardTransactionData>(data);

@@ -216,7 +216,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
 			{
 				LogIt("RetailCardTransactionSuccess: " + validationId);
 
-				CardTransactionData dataStore = TransactionDataProvider.GetTransasctionData(validationId);
+				CardTransactionData dataStore = TransactionDataProvider.GetTransactionData(validationId);
 				dataStore.Wpf_Status = status;
 				dataStore.IsSuccessEndpointHit = true;
 				TransactionDataProvider.UpdateCardTransactionData(dataStore);

@@ -297,13 +297,13 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             {
                 LogIt("RetailCardTransactionFail: "+validationId);
 
-                CardTransactionData cardTransactionData = TransactionDataProvider.GetTransasctionData(validationId);
+                CardTransactionData cardTransactionData = TransactionDataProvider.GetTransactionData(validationId);
 
                 cardTransactionData.IsFailEndpointHit = true;
 
                 TransactionDataProvider.UpdateCardTransactionData(cardTransactionData);
 
-                cardTransactionData = TransactionDataProvider.GetTransasctionData(validationId);
+                cardTransactionData = TransactionDataProvider.GetTransactionData(validationId);
 
                 HttpContext.Current.Response.Redirect(AppSettingNorlerenUrl + "send/status?tnxref=" + validationId + "&status=" + TransactionStatus.Failed.ToString());                                
             }

@@ -20,7 +20,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             {
                 LogIt("RetailCardTransactionSubmit: " + validationId);
 
-                GalteTec.Client.SeltaVex.Alteria.Library.Common.Entity.CardTransactionData cardTransactionData = GalteTec.Client.SeltaVex.Alteria.Library.DataAccess.TransactionDataProvider.GetTransasctionData(validationId);
+                GalteTec.Client.SeltaVex.Alteria.Library.Common.Entity.CardTransactionData cardTransactionData = GalteTec.Client.SeltaVex.Alteria.Library.DataAccess.TransactionDataProvider.GetTransactionData(validationId);
 
 
 
@@ -277,7 +277,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             {
                 LogIt("RetailCardTransactionNotifiy: " + wpf_transaction_id);
 
-                GalteTec.Client.SeltaVex.Alteria.Library.Common.Entity.CardTransactionData cardTransactionData = GalteTec.Client.SeltaVex.Alteria.Library.DataAccess.TransactionDataProvider.GetTransasctionData(wpf_transaction_id);
+                GalteTec.Client.SeltaVex.Alteria.Library.Common.Entity.CardTransactionData cardTransactionData = GalteTec.Client.SeltaVex.Alteria.Library.DataAccess.TransactionDataProvider.GetTransactionData(wpf_transaction_id);
 
                 //Update CardTransactionData   
 

@@ -95,7 +95,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.Norleren
                 throw new UserException("The requested payment url is not valid.");
 
             if (!string.IsNullOrEmpty(validationId))
-                cardTransactionData = TransactionDataProvider.GetTransasctionData(validationId);
+                cardTransactionData = TransactionDataProvider.GetTransactionData(validationId);
 
             if (!string.IsNullOrEmpty(transactionNumber))
             {
@@ -391,7 +391,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.Norleren
             }
         }
 
-        private static bool CustomXertificateValidation(Object sender, System.Security.Cryptography.X509Certificates.X509Certificate cert, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors error)
+        private static bool CustomCertificateValidation(Object sender, System.Security.Cryptography.X509Certificates.X509Certificate cert, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors error)
         {
             return error == System.Net.Security.SslPolicyErrors.None;
         }
@@ -401,8 +401,8 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.Norleren
             {
                 PayStackPayLogIt("DoPayStackInitialize: " + transaction.TransactionNumber);
                 System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
-                System.Net.ServicePointManager.ServerCertificateValidationCallback -= new System.Net.Security.RemoteCertificateValidationCallback(CustomXertificateValidation);
-                System.Net.ServicePointManager.ServerCertificateValidationCallback += new System.Net.Security.RemoteCertificateValidationCallback(CustomXertificateValidation);
+                System.Net.ServicePointManager.ServerCertificateValidationCallback -= new System.Net.Security.RemoteCertificateValidationCallback(CustomCertificateValidation);
+                System.Net.ServicePointManager.ServerCertificateValidationCallback += new System.Net.Security.RemoteCertificateValidationCallback(CustomCertificateValidation);
 
                 string post_Data = "email=" + HttpUtility.UrlEncode(transaction.SenderEmailAddress) + "&amount=" + ((int)(transaction.Value * decimal.Parse("100"))).ToString() +
                     "&currency=NGN&ref=" + HttpUtility.UrlEncode(transaction.TransactionNumber) + "&callback_url=" + HttpUtility.UrlEncode(ConfigurationManager.AppSettings["NorlerenUrl"] + @"send/payment-notify-paystack?transactionId=" + transaction.TransactionNumber);
