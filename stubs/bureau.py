@@ -1,6 +1,6 @@
 #!/usr/bin/env python3
 """Stand-in for the credit-bureau SOAP search service (urn:rennezo.co.uk/soap:bsbandcreditreport7) used by
-001_RennezoMIDAVIA's BSBandCreditReport7 client (TransUnionProcessor / GetCreditScore).
+Rennezo.MIDAVIA's BSBandCreditReport7 client (TransUnionProcessor / GetCreditScore).
 Answers the nine *07a operations on 127.0.0.1:8091 (any path, e.g. /bureau): searches score the applicant from
 name, date of birth and postcode and hand out a search id and a token; subsequent/link searches and LookupData07a
 need a token from an earlier search; ChangePassword07a checks the old password of the user it has stored."""

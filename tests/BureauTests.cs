@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Alteria.Tests
 {
-    /// <summary>The credit-bureau client (001) against stubs/bureau.py at BUREAU_URL, and BusinessApi's JSON GetCreditScore at SITE_URL.</summary>
+    /// <summary>The credit-bureau client (Rennezo.MIDAVIA) against stubs/bureau.py at BUREAU_URL, and BusinessApi's JSON GetCreditScore at SITE_URL.</summary>
     public class BureauTests
     {
         static readonly string Bureau = Environment.GetEnvironmentVariable("BUREAU_URL") ?? "http://127.0.0.1:8091/bureau";
