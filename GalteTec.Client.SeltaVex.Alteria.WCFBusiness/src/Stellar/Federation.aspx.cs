@@ -54,10 +54,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Stellar
                 // Check header elements values
                 foreach (string key in Request.Headers.Keys)
                 {
-                    bool isSecretHeader = string.Equals(key, "Authorization", StringComparison.OrdinalIgnoreCase)
-                        || string.Equals(key, "Proxy-Authorization", StringComparison.OrdinalIgnoreCase)
-                        || string.Equals(key, "Cookie", StringComparison.OrdinalIgnoreCase);
-                    Request_log = Request_log + key + " [HeaderKey]: " + (isSecretHeader ? "[redacted]" : Request.Headers[key]) + Environment.NewLine;
+                    Request_log = Request_log + key + " [HeaderKey]: " + UtilityHelper.HeaderForLog(Request.Headers, key) + Environment.NewLine;
                 }
             }
             catch (Exception ex) { ExceptionHandler.ProcessException(ex); }

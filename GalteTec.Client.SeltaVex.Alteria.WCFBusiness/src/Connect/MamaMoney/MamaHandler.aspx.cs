@@ -57,10 +57,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.Connect.MamaMoney
             
                 foreach (string key in Request.Headers.Keys)
                 {
-                    bool isSecretHeader = string.Equals(key, "Authorization", StringComparison.OrdinalIgnoreCase)
-                        || string.Equals(key, "Proxy-Authorization", StringComparison.OrdinalIgnoreCase)
-                        || string.Equals(key, "Cookie", StringComparison.OrdinalIgnoreCase);
-                    log += key + " [HeaderKey]: " + (isSecretHeader ? "[redacted]" : Request.Headers[key]) + Environment.NewLine;
+                    log += key + " [HeaderKey]: " + UtilityHelper.HeaderForLog(Request.Headers, key) + Environment.NewLine;
                 }
             }
             catch (Exception ex)
