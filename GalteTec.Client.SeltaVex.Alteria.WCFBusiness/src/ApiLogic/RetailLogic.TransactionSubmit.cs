@@ -31,22 +31,9 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             // RetailApiResponse back rather than an exception.
             try
             {
-                // The log copy is a separate document so that masking the token for logging leaves
-                // the original xDoc, which is read below, unchanged.
-                XDocument logDoc = new XDocument(xDoc);
-                // The match is on local name and ignores case, so a SessionToken element in any
-                // namespace or with any casing is masked. ToList is needed because element values
-                // are changed while iterating.
-                foreach (XElement tokenElement in logDoc.Descendants().Where(e => string.Equals(e.Name.LocalName, "SessionToken", StringComparison.OrdinalIgnoreCase)).ToList())
-                {
-                    // Only the log copy is changed here; the real token is still read from xDoc
-                    // further down.
-                    tokenElement.Value = "***";
-                }
-
-                // Only the element names of the request are logged, so account numbers, identity
-                // numbers and the base64 document content are not written to the log.
-                LogIt("RetailTransactionSubmit: " + string.Join(",", logDoc.Descendants().Select(e => e.Name.LocalName)));
+                // Only the element names of the request are logged, so the session token, account
+                // numbers, identity numbers and the base64 document content are not written to the log.
+                LogIt("RetailTransactionSubmit: " + string.Join(",", xDoc.Descendants().Select(e => e.Name.LocalName)));
                 // A fresh user replaces whatever the caller set on the request, so only the values
                 // read from the XML are used.
                 request.User = new ApiRetailUser();
