@@ -140,7 +140,11 @@ namespace Alteria.Tests
             Assert.EndsWith("send/status?tnxref=NONE&status=Failed", Location("BusinessApi.svc/RetailCardTransactionSuccessOld?txnref=NONE&status=AWAITINGPROCESSING"));
 
             string paid = page.Substring(page.LastIndexOf('/') + 1);
-            Send("BusinessApi.svc/RetailCardTransactionEmerchantNotify?signature=s&wpf_transaction_id=PGEMERCHANT&wpf_status=approved&wpf_unique_id=" + paid + "&notification_type=wpf");
+            string notify = "BusinessApi.svc/RetailCardTransactionEmerchantNotify?wpf_transaction_id=PGEMERCHANT&wpf_status=approved&wpf_unique_id=" + paid + "&notification_type=wpf&signature=";
+            Send(notify + "s");
+            Assert.Equal("Submitted", Status("EMERCHANT"));
+            using (var sha1 = System.Security.Cryptography.SHA1.Create())
+                Send(notify + BitConverter.ToString(sha1.ComputeHash(Encoding.UTF8.GetBytes(paid + "alteria"))).Replace("-", "")); // the site's EMerchantPayPassword
             Assert.Equal("PendingAdministratorApproval", Status("EMERCHANT"));
             Assert.Contains(paid, Text("BusinessApi.svc/RetailCardTransactionNotifyOld", new StringContent("<notification><wpf_transaction_id>PGCARDS</wpf_transaction_id><wpf_status>approved</wpf_status>" +
                 "<wpf_unique_id>" + paid + "</wpf_unique_id><payment_transaction_unique_id>p1</payment_transaction_unique_id></notification>", Encoding.UTF8, "application/xml")));

@@ -244,8 +244,11 @@ namespace Alteria.Tests
             Assert.Equal("ADMIN_PAUSED/PAID", State(id));
             Assert.Equal("1", Sql("SELECT COUNT(*) FROM transaction_review r JOIN transaction t ON t.transaction_number=r.transaction_number WHERE t.transaction_id='" + id + "'"));
 
+            string approved = pay[1].Substring(pay[1].LastIndexOf('/') + 1);
             pay = CardPayment();
             id = SubmitCard(pay[0]);
+            new WebClient().DownloadString(Site + "RetailCardTransactionNotify?wpf_transaction_id=" + pay[0] + "&wpf_status=approved&wpf_unique_id=" + approved + "&notification_type=wpf&signature=s");
+            Assert.Equal("Authorised", State(id));
             string fail = PagesTests.Location(pay[1] + BadCard);
             Assert.Equal("CANCELLED", State(id));
             Assert.EndsWith("/send/status?tnxref=" + pay[0] + "&status=Failed", PagesTests.Location(fail));

@@ -32,6 +32,10 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
                 if (!string.IsNullOrEmpty(wpf_transaction_id))
                 {
 LogIt("notificaction  Response: transaction id  " + wpf_transaction_id);
+                    if (!IsEmerchantSignatureValid(wpf_unique_id, signature))
+                    {
+                        throw new ApplicationException("The notification signature is not valid: " + wpf_transaction_id);
+                    }
 
                     Transaction Transaction = null;
                     Transaction = TransactionManagement.GetTransactions(new TransactionSearch { TransactionNumber = wpf_transaction_id, PaymentModeId = WebHelper.GetPaymentModeId(PaymentMode.Emerchantpay.ToString()) }).Values.FirstOrDefault();
@@ -290,6 +294,16 @@ LogIt("notificaction  Response: transaction id  " + wpf_transaction_id);
                 return null;
             }
             return null;
+        }
+
+        /// <summary>The gateway signs each notification with the SHA-1 hex of its unique id followed by the API password.</summary>
+        private static bool IsEmerchantSignatureValid(string uniqueId, string signature)
+        {
+            using (var sha1 = System.Security.Cryptography.SHA1.Create())
+            {
+                string expected = BitConverter.ToString(sha1.ComputeHash(Encoding.UTF8.GetBytes(uniqueId + AppSettingEMerchantPayPassword))).Replace("-", "");
+                return string.Equals(expected, signature, StringComparison.OrdinalIgnoreCase);
+            }
         }
     }
 }

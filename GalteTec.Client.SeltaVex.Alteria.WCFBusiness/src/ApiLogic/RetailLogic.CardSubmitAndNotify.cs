@@ -276,6 +276,10 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             try
             {
                 LogIt("RetailCardTransactionNotifiy: " + wpf_transaction_id);
+                if (!IsEmerchantSignatureValid(wpf_unique_id, signature))
+                {
+                    throw new ApplicationException("The notification signature is not valid: " + wpf_transaction_id);
+                }
 
                 GalteTec.Client.SeltaVex.Alteria.Library.Common.Entity.CardTransactionData cardTransactionData = GalteTec.Client.SeltaVex.Alteria.Library.DataAccess.TransactionDataProvider.GetTransactionData(wpf_transaction_id);
 
