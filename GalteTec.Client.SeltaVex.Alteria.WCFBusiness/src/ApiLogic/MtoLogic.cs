@@ -239,10 +239,10 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             }
             else
             {
-                // The amount fields go through double.Parse with the current culture, so the
-                // decimal separator the caller must send depends on server settings. Non-numeric
+                // The amount fields go through double.Parse with the invariant culture, so the
+                // point is the decimal separator whatever the server's settings. Non-numeric
                 // text throws FormatException.
-                request.MtoTransaction.PayoutPrincipal = double.Parse(CommonLogic.TryGetElementValue(xDoc, "PayoutPrincipal", null));
+                request.MtoTransaction.PayoutPrincipal = double.Parse(CommonLogic.TryGetElementValue(xDoc, "PayoutPrincipal", null), CultureInfo.InvariantCulture);
             }
             #endregion
 
@@ -262,7 +262,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             {
                 // Rate is taken as sent. No check here ties it to PayoutPrincipal,
                 // SettlementAmount or TotalSale.
-                request.MtoTransaction.Rate = double.Parse(CommonLogic.TryGetElementValue(xDoc, "Rate", null));
+                request.MtoTransaction.Rate = double.Parse(CommonLogic.TryGetElementValue(xDoc, "Rate", null), CultureInfo.InvariantCulture);
             }
             #endregion
 
@@ -447,7 +447,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             }
             else
             {
-                request.MtoTransaction.SettlementAmount = double.Parse(CommonLogic.TryGetElementValue(xDoc, "SettlementAmount", null));
+                request.MtoTransaction.SettlementAmount = double.Parse(CommonLogic.TryGetElementValue(xDoc, "SettlementAmount", null), CultureInfo.InvariantCulture);
             }
             #endregion
 
@@ -469,7 +469,7 @@ namespace GalteTec.Client.SeltaVex.Alteria.WCFBusiness.ApiLogic
             }
             else
             {
-                request.MtoTransaction.TotalSale = double.Parse(CommonLogic.TryGetElementValue(xDoc, "TotalSale", null));
+                request.MtoTransaction.TotalSale = double.Parse(CommonLogic.TryGetElementValue(xDoc, "TotalSale", null), CultureInfo.InvariantCulture);
             }
             #endregion
 
